@@ -1,0 +1,1029 @@
+using System;
+using System.Windows.Forms;
+
+namespace Rallelix.COIN.Manager
+{
+    public partial class Main
+    {
+
+        private void InitializeComponentPart5()
+        {
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle23 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle24 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle25 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle26 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle27 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle28 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle29 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle30 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle31 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle32 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle33 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle34 = new System.Windows.Forms.DataGridViewCellStyle();
+
+			this.colFanPercent3.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+			{
+				AddWhereQuery = null,
+				AllowBaseThema = true,
+				AllowEmpty = true,
+				BindingComponent = null,
+				BindingField = "FanPercent",
+				BindingPopup = null,
+				BindingPopupField = null,
+				DecimalPlaces = 0,
+				EditValue = null,
+				ErrorText = "",
+				Hexadecimal = false,
+				Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0}),
+				Maximum = new decimal(new int[] {
+            100,
+            0,
+            0,
+            0}),
+				MaxLength = 32767,
+				Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0}),
+				Style = dataGridViewCellStyle1,
+				ThousandsSeparator = false,
+				UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+				Value = null,
+				ValueType = typeof(decimal)
+			};
+			this.colFanPercent3.HeaderText = "팬속도";
+			this.colFanPercent3.Hexadecimal = false;
+			this.colFanPercent3.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+			this.colFanPercent3.Maximum = new decimal(new int[] {
+            100,
+            0,
+            0,
+            0});
+			this.colFanPercent3.MaxLength = 32767;
+			this.colFanPercent3.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+			this.colFanPercent3.Name = "colFanPercent3";
+			this.colFanPercent3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+			this.colFanPercent3.ThousandsSeparator = false;
+			this.colFanPercent3.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+
+            this.panMinerOverTop.Controls.Add(this.lblLiveCheckMessage);
+            this.panMinerOverTop.Controls.Add(this.label4);
+            this.panMinerOverTop.Controls.Add(this.label3);
+            this.panMinerOverTop.Controls.Add(this.cboMinerTemplate);
+            this.panMinerOverTop.Controls.Add(this.label2);
+            this.panMinerOverTop.Controls.Add(this.btnMinerCommandReplace);
+            this.panMinerOverTop.Controls.Add(this.txtMinerCommandBefore);
+            this.panMinerOverTop.Controls.Add(this.txtMinerCommandAfter);
+            this.panMinerOverTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panMinerOverTop.Location = new System.Drawing.Point(0, 0);
+            this.panMinerOverTop.Name = "panMinerOverTop";
+            this.panMinerOverTop.Size = new System.Drawing.Size(1452, 36);
+            this.panMinerOverTop.TabIndex = 12;
+            // 
+            // lblLiveCheckMessage
+            // 
+            this.lblLiveCheckMessage.AutoSize = true;
+            this.lblLiveCheckMessage.ForeColor = System.Drawing.Color.Red;
+            this.lblLiveCheckMessage.Location = new System.Drawing.Point(983, 10);
+            this.lblLiveCheckMessage.Name = "lblLiveCheckMessage";
+            this.lblLiveCheckMessage.Size = new System.Drawing.Size(248, 15);
+            this.lblLiveCheckMessage.TabIndex = 12;
+            this.lblLiveCheckMessage.Text = "LiveCheck를 정지 하고 사용하시기 바랍니다.";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(8, 10);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(135, 15);
+            this.label4.TabIndex = 11;
+            this.label4.Text = "마이너 템플릿 일괄변경";
+            // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(672, 10);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(11, 17);
+            this.label3.TabIndex = 10;
+            this.label3.Text = ">";
+             
+           //
+            // tabGPUOver
+            //
+            this.tabGPUOver.Controls.Add(this.grdGPUOver);
+
+            this.tabGPUOver.Controls.Add(this.panel1);
+            this.tabGPUOver.Location = new System.Drawing.Point(4, 24);
+            this.tabGPUOver.Name = "tabGPUOver";
+            this.tabGPUOver.Size = new System.Drawing.Size(1452, 466);
+            this.tabGPUOver.TabIndex = 3;
+            this.tabGPUOver.Text = "GPU-Over설정";
+            this.tabGPUOver.UseVisualStyleBackColor = true;
+
+            // 
+            // grdGPUOver
+            // 
+            this.grdGPUOver.AllowBaseThema = true;
+            this.grdGPUOver.AllowUserToAddRows = false;
+            this.grdGPUOver.AllowUserToDeleteRows = false;
+            this.grdGPUOver.AutoGenerateField = false;
+            this.grdGPUOver.BackgroundColor = System.Drawing.Color.White;
+            this.grdGPUOver.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.grdGPUOver.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableWithoutHeaderText;            
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.grdGPUOver.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.grdGPUOver.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grdGPUOver.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colUserID4,
+            this.colWorker4,
+            this.colConnect4,
+            this.colGPUNo4,
+            this.colSubVenderID,
+            this.colGPUName,
+            this.colCurrent3,
+            this.colHash3,
+            this.colClockC,
+            this.colClockM,
+            this.colTemp3,
+            this.colSetting,
+            this.colCoreClock4,
+            this.colCoreVolt4,
+            this.colMemoryClock4,
+            this.colMemoryVolt4,
+            this.colPowerLimit4,
+            this.colTempLimit4});
+            this.grdGPUOver.DataMode = Rallelix.Framework.Library.DataMode.Select;
+            this.grdGPUOver.DataState = Rallelix.Framework.Library.DataState.None;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.DimGray;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.grdGPUOver.DefaultCellStyle = dataGridViewCellStyle3;
+            this.grdGPUOver.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdGPUOver.DT = null;
+            this.grdGPUOver.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnF2;
+            this.grdGPUOver.Initialized = false;
+            this.grdGPUOver.Location = new System.Drawing.Point(0, 36);
+            this.grdGPUOver.MultiSelect = false;
+            this.grdGPUOver.Name = "grdGPUOver";
+            this.grdGPUOver.PrimaryKey = null;
+            this.grdGPUOver.RowHeadersWidth = 20;
+            this.grdGPUOver.RowTemplate.Height = 23;
+            this.grdGPUOver.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grdGPUOver.Size = new System.Drawing.Size(1452, 430);
+            this.grdGPUOver.SPQueryName = "SP_CoinManagerGPUOverConfigList_Q";
+            this.grdGPUOver.SPSaveName = "SP_CoinManagerGPUOverConfigList_S";
+            this.grdGPUOver.StandardTab = true;
+            this.grdGPUOver.TabIndex = 12;
+            this.grdGPUOver.TabStop = false;
+
+            this.grdGPUOver.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdGPUOver_CellContentClick);
+
+            // 
+            // colUserID4
+            // 
+            this.colUserID4.AddWhereQuery = null;
+            this.colUserID4.AllowBaseThema = true;
+            this.colUserID4.AllowEmpty = true;
+            this.colUserID4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.colUserID4.BindingComponent = null;
+            this.colUserID4.BindingField = "UserID";
+            this.colUserID4.BindingPopup = "";
+            this.colUserID4.BindingPopupField = null;
+            this.colUserID4.DataPropertyName = "UserID";
+            this.colUserID4.DataSourceBinding = null;
+            this.colUserID4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevTextBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "UserID",
+                BindingPopup = "",
+                BindingPopupField = null,
+                EditValue = null,
+                ErrorText = "",
+                MaxLength = 32767,
+                Style = dataGridViewCellStyle4,
+                Value = null,
+                ValueType = typeof(object)
+            };
+            this.colUserID4.FillWeight = 80F;
+            this.colUserID4.Frozen = true;
+            this.colUserID4.HeaderText = "UserID";
+            this.colUserID4.MaxLength = 32767;
+            this.colUserID4.MinimumWidth = 50;
+            this.colUserID4.Name = "colUserID4";
+            this.colUserID4.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.colUserID4.Visible = false;
+            // 
+            // colWorker4
+            // 
+            this.colWorker4.AddWhereQuery = null;
+            this.colWorker4.AllowBaseThema = true;
+            this.colWorker4.AllowEmpty = true;
+            this.colWorker4.BindingComponent = null;
+            this.colWorker4.BindingField = "Worker";
+            this.colWorker4.BindingPopup = "";
+            this.colWorker4.BindingPopupField = null;
+            this.colWorker4.DataPropertyName = "Worker";
+            this.colWorker4.DataSourceBinding = null;
+            this.colWorker4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevTextBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "Worker",
+                BindingPopup = "",
+                BindingPopupField = null,
+                EditValue = null,
+                ErrorText = "",
+                MaxLength = 32767,
+                Style = dataGridViewCellStyle5,
+                Value = null,
+                ValueType = typeof(object)
+            };
+            this.colWorker4.FillWeight = 55F;
+            this.colWorker4.Frozen = true;
+            this.colWorker4.HeaderText = "워커";
+            this.colWorker4.MaxLength = 32767;
+            this.colWorker4.MinimumWidth = 50;
+            this.colWorker4.Name = "colWorker4";
+            this.colWorker4.Width = 55;
+            // 
+            // colConnect4
+            // 
+            this.colConnect4.AddWhereQuery = null;
+            this.colConnect4.AllowBaseThema = true;
+            this.colConnect4.AllowEmpty = true;
+            this.colConnect4.BindingComponent = null;
+            this.colConnect4.BindingField = null;
+            this.colConnect4.BindingPopup = null;
+            this.colConnect4.BindingPopupField = null;
+            Rallelix.Framework.Controls.DataGridViewDevButtonCell connectButtonCell = new Rallelix.Framework.Controls.DataGridViewDevButtonCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = null,
+                BindingPopup = null,
+                BindingPopupField = null,
+                EditValue = null,
+                ErrorText = "",
+                MaxLength = 32767,
+                Style = dataGridViewCellStyle6,
+                UseColumnTextForButtonValue = true,
+                Value = null,
+                ValueType = typeof(object)
+            };
+            this.colConnect4.CellTemplate = connectButtonCell;
+            this.colConnect4.DataSourceBinding = null;
+            this.colConnect4.DefaultCellTemplate = connectButtonCell;
+            this.colConnect4.HeaderText = "접속";
+            this.colConnect4.MaxLength = 32767;
+            this.colConnect4.Name = "colConnect4";
+            this.colConnect4.Text = "접속";
+            this.colConnect4.ToolTipText = "접속";
+            this.colConnect4.UseColumnTextForButtonValue = true;
+            this.colConnect4.Width = 80;
+            // 
+            // colGPUNo4
+            // 
+            this.colGPUNo4.AddWhereQuery = null;
+            this.colGPUNo4.AllowBaseThema = true;
+            this.colGPUNo4.AllowEmpty = true;
+            this.colGPUNo4.BindingComponent = null;
+            this.colGPUNo4.BindingField = "GPUNo";
+            this.colGPUNo4.BindingPopup = null;
+            this.colGPUNo4.BindingPopupField = null;
+            this.colGPUNo4.DataPropertyName = "GPUNo";
+            this.colGPUNo4.DataSourceBinding = null;
+            this.colGPUNo4.DecimalPlaces = 0;
+            dataGridViewCellStyle10.Format = "N0";
+            this.colGPUNo4.DefaultCellStyle = dataGridViewCellStyle10;
+            this.colGPUNo4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "GPUNo",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0}),
+                Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0}),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0}),
+                Style = dataGridViewCellStyle11,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colGPUNo4.HeaderText = "No";
+            this.colGPUNo4.Hexadecimal = false;
+            this.colGPUNo4.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.colGPUNo4.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
+            this.colGPUNo4.MaxLength = 32767;
+            this.colGPUNo4.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.colGPUNo4.Name = "colGPUNo4";
+            this.colGPUNo4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colGPUNo4.ThousandsSeparator = true;
+            this.colGPUNo4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colGPUNo4.Width = 40;
+            // 
+            // colSubVenderID
+            // 
+            this.colSubVenderID.AddBlankLine = true;
+            this.colSubVenderID.AddWhereQuery = null;
+            this.colSubVenderID.AllowBaseThema = true;
+            this.colSubVenderID.AllowEmpty = true;
+            this.colSubVenderID.BindingComponent = "VenderID";
+            this.colSubVenderID.BindingField = "SubVenderID";
+            this.colSubVenderID.BindingPopup = null;
+            this.colSubVenderID.BindingPopupField = null;
+            this.colSubVenderID.DataPropertyName = "SubVenderID";
+            this.colSubVenderID.DataSourceBinding = null;
+            this.colSubVenderID.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevComboBoxCell
+            {
+                AddBlankLine = true,
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = "VenderID",
+                BindingField = "SubVenderID",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DataSource = null,
+                EditValue = null,
+                ErrorText = "",
+                MaxLength = 32767,
+                Style = dataGridViewCellStyle12,
+                Value = null,
+                ValueType = typeof(object)
+            };
+            this.colSubVenderID.HeaderText = "제조사";
+            this.colSubVenderID.MaxLength = 32767;
+            this.colSubVenderID.Name = "colSubVenderID";
+            this.colSubVenderID.ReadOnly = true;
+            this.colSubVenderID.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.colSubVenderID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colSubVenderID.Width = 90;
+            // 
+            // colGPUName
+            // 
+            this.colGPUName.AddWhereQuery = null;
+            this.colGPUName.AllowBaseThema = true;
+            this.colGPUName.AllowEmpty = true;
+            this.colGPUName.BindingComponent = null;
+            this.colGPUName.BindingField = "Name";
+            this.colGPUName.BindingPopup = "";
+            this.colGPUName.BindingPopupField = null;
+            this.colGPUName.DataPropertyName = "Name";
+            this.colGPUName.DataSourceBinding = null;
+            this.colGPUName.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevTextBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "Name",
+                BindingPopup = "",
+                BindingPopupField = null,
+                EditValue = null,
+                ErrorText = "",
+                MaxLength = 32767,
+                Style = dataGridViewCellStyle13,
+                Value = null,
+                ValueType = typeof(object)
+            };
+            this.colGPUName.HeaderText = "모델명";
+            this.colGPUName.MaxLength = 32767;
+            this.colGPUName.Name = "colGPUName";
+            this.colGPUName.Width = 200;
+            // 
+            // colCurrent3
+            // 
+            this.colCurrent3.HeaderText = "현재>>";
+            this.colCurrent3.Name = "colCurrent3";
+            this.colCurrent3.ReadOnly = true;
+            this.colCurrent3.Width = 70;
+            // 
+            // colHash3
+            // 
+            this.colHash3.AddWhereQuery = null;
+            this.colHash3.AllowBaseThema = true;
+            this.colHash3.AllowEmpty = true;
+            this.colHash3.BindingComponent = null;
+            this.colHash3.BindingField = "Hash";
+            this.colHash3.BindingPopup = null;
+            this.colHash3.BindingPopupField = null;
+            this.colHash3.DataPropertyName = "Hash";
+            this.colHash3.DataSourceBinding = null;
+            this.colHash3.DecimalPlaces = 0;
+            dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle20.Format = "N0";
+            dataGridViewCellStyle20.NullValue = "0";
+            this.colHash3.DefaultCellStyle = dataGridViewCellStyle20;
+            this.colHash3.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "Hash",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0}),
+                Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0}),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0}),
+                Style = dataGridViewCellStyle21,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colHash3.HeaderText = "해시";
+            this.colHash3.Hexadecimal = false;
+            this.colHash3.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.colHash3.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
+            this.colHash3.MaxLength = 32767;
+            this.colHash3.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.colHash3.Name = "colHash3";
+            this.colHash3.ReadOnly = true;
+            this.colHash3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colHash3.ThousandsSeparator = true;
+            this.colHash3.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colHash3.Width = 60;
+            // 
+            // colClockC
+            // 
+            this.colClockC.AddWhereQuery = null;
+            this.colClockC.AllowBaseThema = true;
+            this.colClockC.AllowEmpty = true;
+            this.colClockC.BindingComponent = null;
+            this.colClockC.BindingField = "ClockC";
+            this.colClockC.BindingPopup = null;
+            this.colClockC.BindingPopupField = null;
+            this.colClockC.DataPropertyName = "ClockC";
+            this.colClockC.DataSourceBinding = null;
+            this.colClockC.DecimalPlaces = 0;
+            dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle22.Format = "N0";
+            dataGridViewCellStyle22.NullValue = "0";
+            this.colClockC.DefaultCellStyle = dataGridViewCellStyle22;
+            this.colClockC.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "ClockC",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0}),
+                Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0}),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0}),
+                Style = dataGridViewCellStyle23,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colClockC.HeaderText = "코어클럭";
+            this.colClockC.Hexadecimal = false;
+            this.colClockC.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.colClockC.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
+            this.colClockC.MaxLength = 32767;
+            this.colClockC.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.colClockC.Name = "colClockC";
+            this.colClockC.ReadOnly = true;
+            this.colClockC.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colClockC.ThousandsSeparator = true;
+            this.colClockC.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colClockC.Width = 70;
+            // 
+            // colClockM
+            // 
+            this.colClockM.AddWhereQuery = null;
+            this.colClockM.AllowBaseThema = true;
+            this.colClockM.AllowEmpty = true;
+            this.colClockM.BindingComponent = null;
+            this.colClockM.BindingField = "ClockM";
+            this.colClockM.BindingPopup = null;
+            this.colClockM.BindingPopupField = null;
+            this.colClockM.DataPropertyName = "ClockM";
+            this.colClockM.DataSourceBinding = null;
+            this.colClockM.DecimalPlaces = 0;
+            dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle24.Format = "N0";
+            dataGridViewCellStyle24.NullValue = "0";
+            this.colClockM.DefaultCellStyle = dataGridViewCellStyle24;
+            this.colClockM.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "ClockM",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0}),
+                Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0}),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0}),
+                Style = dataGridViewCellStyle25,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colClockM.HeaderText = "메모리클럭";
+            this.colClockM.Hexadecimal = false;
+            this.colClockM.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.colClockM.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
+            this.colClockM.MaxLength = 32767;
+            this.colClockM.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.colClockM.Name = "colClockM";
+            this.colClockM.ReadOnly = true;
+            this.colClockM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colClockM.ThousandsSeparator = true;
+            this.colClockM.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colClockM.Width = 90;
+            // 
+            // colTemp3
+            // 
+            this.colTemp3.AddWhereQuery = null;
+            this.colTemp3.AllowBaseThema = true;
+            this.colTemp3.AllowEmpty = true;
+            this.colTemp3.BindingComponent = null;
+            this.colTemp3.BindingField = "Temp";
+            this.colTemp3.BindingPopup = null;
+            this.colTemp3.BindingPopupField = null;
+            this.colTemp3.DataPropertyName = "Temp";
+            this.colTemp3.DataSourceBinding = null;
+            this.colTemp3.DecimalPlaces = 0;
+            dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle26.Format = "N0";
+            dataGridViewCellStyle26.NullValue = "0";
+            this.colTemp3.DefaultCellStyle = dataGridViewCellStyle26;
+            this.colTemp3.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "Temp",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0}),
+                Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0}),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0}),
+                Style = dataGridViewCellStyle27,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colTemp3.HeaderText = "온도";
+            this.colTemp3.Hexadecimal = false;
+            this.colTemp3.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.colTemp3.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
+            this.colTemp3.MaxLength = 32767;
+            this.colTemp3.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.colTemp3.Name = "colTemp3";
+            this.colTemp3.ReadOnly = true;
+            this.colTemp3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colTemp3.ThousandsSeparator = true;
+            this.colTemp3.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colTemp3.Width = 60;
+            // 
+            // colSetting
+            // 
+            this.colSetting.HeaderText = "세팅값>>";
+            this.colSetting.Name = "colSetting";
+            this.colSetting.ReadOnly = true;
+            this.colSetting.Width = 80;
+            // 
+            // colCoreClock4
+            // 
+            this.colCoreClock4.AddWhereQuery = null;
+            this.colCoreClock4.AllowBaseThema = true;
+            this.colCoreClock4.AllowEmpty = true;
+            this.colCoreClock4.BindingComponent = null;
+            this.colCoreClock4.BindingField = "CoreClock";
+            this.colCoreClock4.BindingPopup = null;
+            this.colCoreClock4.BindingPopupField = null;
+            this.colCoreClock4.DataPropertyName = "CoreClock";
+            this.colCoreClock4.DataSourceBinding = null;
+            this.colCoreClock4.DecimalPlaces = 0;
+            dataGridViewCellStyle28.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle28.Format = "N0";
+            this.colCoreClock4.DefaultCellStyle = dataGridViewCellStyle28;
+            this.colCoreClock4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "CoreClock",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0}),
+                Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0}),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0}),
+                Style = dataGridViewCellStyle29,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colCoreClock4.HeaderText = "코어클럭";
+            this.colCoreClock4.Hexadecimal = false;
+            this.colCoreClock4.Increment = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.colCoreClock4.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
+            this.colCoreClock4.MaxLength = 32767;
+            this.colCoreClock4.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.colCoreClock4.Name = "colCoreClock4";
+            this.colCoreClock4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colCoreClock4.ThousandsSeparator = true;
+            this.colCoreClock4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colCoreClock4.Width = 70;
+            // 
+            // colCoreVolt4
+            // 
+            this.colCoreVolt4.AddWhereQuery = null;
+            this.colCoreVolt4.AllowBaseThema = true;
+            this.colCoreVolt4.AllowEmpty = true;
+            this.colCoreVolt4.BindingComponent = null;
+            this.colCoreVolt4.BindingField = "CoreVolt";
+            this.colCoreVolt4.BindingPopup = null;
+            this.colCoreVolt4.BindingPopupField = null;
+            this.colCoreVolt4.DataPropertyName = "CoreVolt";
+            this.colCoreVolt4.DataSourceBinding = null;
+            this.colCoreVolt4.DecimalPlaces = 0;
+            dataGridViewCellStyle30.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle30.Format = "N0";
+            dataGridViewCellStyle30.NullValue = "0";
+            this.colCoreVolt4.DefaultCellStyle = dataGridViewCellStyle30;
+            this.colCoreVolt4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "CoreVolt",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0}),
+                Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0}),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0}),
+                Style = dataGridViewCellStyle31,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colCoreVolt4.HeaderText = "코어전압";
+            this.colCoreVolt4.Hexadecimal = false;
+            this.colCoreVolt4.Increment = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.colCoreVolt4.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.colCoreVolt4.MaxLength = 32767;
+            this.colCoreVolt4.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.colCoreVolt4.Name = "colCoreVolt4";
+            this.colCoreVolt4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colCoreVolt4.ThousandsSeparator = true;
+            this.colCoreVolt4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colCoreVolt4.Width = 70;
+            // 
+            // colMemoryClock4
+            // 
+            this.colMemoryClock4.AddWhereQuery = null;
+            this.colMemoryClock4.AllowBaseThema = true;
+            this.colMemoryClock4.AllowEmpty = true;
+            this.colMemoryClock4.BindingComponent = null;
+            this.colMemoryClock4.BindingField = "MemoryClock";
+            this.colMemoryClock4.BindingPopup = null;
+            this.colMemoryClock4.BindingPopupField = null;
+            this.colMemoryClock4.DataPropertyName = "MemoryClock";
+            this.colMemoryClock4.DataSourceBinding = null;
+            this.colMemoryClock4.DecimalPlaces = 0;
+            dataGridViewCellStyle32.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle32.Format = "N0";
+            this.colMemoryClock4.DefaultCellStyle = dataGridViewCellStyle32;
+            this.colMemoryClock4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "MemoryClock",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0}),
+                Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0}),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0}),
+                Style = dataGridViewCellStyle33,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colMemoryClock4.HeaderText = "메모리클럭";
+            this.colMemoryClock4.Hexadecimal = false;
+            this.colMemoryClock4.Increment = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.colMemoryClock4.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
+            this.colMemoryClock4.MaxLength = 32767;
+            this.colMemoryClock4.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.colMemoryClock4.Name = "colMemoryClock4";
+            this.colMemoryClock4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colMemoryClock4.ThousandsSeparator = true;
+            this.colMemoryClock4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colMemoryClock4.Width = 90;
+            // 
+            // colMemoryVolt4
+            // 
+            this.colMemoryVolt4.AddWhereQuery = null;
+            this.colMemoryVolt4.AllowBaseThema = true;
+            this.colMemoryVolt4.AllowEmpty = true;
+            this.colMemoryVolt4.BindingComponent = null;
+            this.colMemoryVolt4.BindingField = "MemoryVolt";
+            this.colMemoryVolt4.BindingPopup = null;
+            this.colMemoryVolt4.BindingPopupField = null;
+            this.colMemoryVolt4.DataPropertyName = "MemoryVolt";
+            this.colMemoryVolt4.DataSourceBinding = null;
+            this.colMemoryVolt4.DecimalPlaces = 0;
+            dataGridViewCellStyle34.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle34.Format = "N0";
+            dataGridViewCellStyle34.NullValue = "0";
+            this.colMemoryVolt4.DefaultCellStyle = dataGridViewCellStyle34;
+        }
+    }
+}
