@@ -7,36 +7,10 @@ using System.Runtime;
 using System.Security.Cryptography;
 using System.Web;
 using System.Windows.Forms;
-using Rallelix.Framework.Consts;
 using Rallelix.Framework.Controls;
 using Rallelix.Framework.Device;
-using Rallelix.Framework.Device.coin.arrange;
-using Rallelix.Framework.Device.Event;
-using Rallelix.Framework.Device.Win32;
 using Rallelix.Framework.Forms;
 using Rallelix.Framework.Library;
-using Rallelix.Framework.Library.Json;
-using Rallelix.COIN.Cloud;
-using Rallelix.COIN.Cloud.Poco;
-using Rallelix.COIN.Cloud.Poco.Monitor;
-using Rallelix.COIN.Cloud.Poco.Monitor.GPUINFO;
-using Rallelix.COIN.Cloud.Poco.Monitor.GPUINFO.Parse;
-using Rallelix.COIN.Cloud.Poco.Owner;
-using Rallelix.COIN.Cloud.Poco.Owner.Enable;
-using Rallelix.COIN.Poco.CA.Dispatch;
-using Rallelix.COIN.Poco.CA.Dispatch.Report;
-using Rallelix.COIN.Poco.CA.Dispatch.Report.Monitor;
-using Rallelix.COIN.Poco.CA.Dispatch.Report.Monitor.StatusGPU_Now;
-using Rallelix.COIN.Poco.CA.Dispatch.Report.Monitor.StatusGPU_New;
-using Rallelix.COIN.Poco.CA.Dispatch.Request;
-using Rallelix.COIN.Poco.CA.Dispatch.Request.Controal;
-using Rallelix.COIN.Poco.CB.Dispatch;
-using Rallelix.COIN.Poco.CB.Dispatch.Report;
-using Rallelix.COIN.Poco.CB.Dispatch.Report.Monitor;
-using Rallelix.COIN.Poco.CB.Dispatch.Request;
-using Rallelix.COIN.Poco.CB.Dispatch.Request.Coin;
-using Rallelix.COIN.Poco.CB.Dispatch.Request.Controal;
-using Constants = Rallelix.COIN.Cloud.Constants;
 
 namespace Rallelix.COIN.Manager {
     public partial class Main : FrameForm {

@@ -1025,5 +1025,257 @@ namespace Rallelix.COIN.Manager
             dataGridViewCellStyle34.NullValue = "0";
             this.colMemoryVolt4.DefaultCellStyle = dataGridViewCellStyle34;
         }
+
+        private void InitializeComponentPart6()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle35 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle36 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle37 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle38 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle39 = new System.Windows.Forms.DataGridViewCellStyle();
+
+            this.colMemoryVolt4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "MemoryVolt",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] { 10, 0, 0, 0 }),
+                Maximum = new decimal(new int[] { 1000000, 0, 0, 0 }),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] { 0, 0, 0, 0 }),
+                Style = dataGridViewCellStyle35,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colMemoryVolt4.HeaderText = "메모리전압";
+            this.colMemoryVolt4.Hexadecimal = false;
+            this.colMemoryVolt4.Increment = new decimal(new int[] { 10, 0, 0, 0 });
+            this.colMemoryVolt4.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
+            this.colMemoryVolt4.MaxLength = 32767;
+            this.colMemoryVolt4.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
+            this.colMemoryVolt4.Name = "colMemoryVolt4";
+            this.colMemoryVolt4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colMemoryVolt4.ThousandsSeparator = true;
+            this.colMemoryVolt4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colMemoryVolt4.Width = 80;
+            // 
+            // colPowerLimit4
+            // 
+            this.colPowerLimit4.AddWhereQuery = null;
+            this.colPowerLimit4.AllowBaseThema = true;
+            this.colPowerLimit4.AllowEmpty = true;
+            this.colPowerLimit4.BindingComponent = null;
+            this.colPowerLimit4.BindingField = "PowerLimit";
+            this.colPowerLimit4.BindingPopup = null;
+            this.colPowerLimit4.BindingPopupField = null;
+            this.colPowerLimit4.DataPropertyName = "PowerLimit";
+            this.colPowerLimit4.DataSourceBinding = null;
+            this.colPowerLimit4.DecimalPlaces = 0;
+            dataGridViewCellStyle36.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle36.Format = "N0";
+            dataGridViewCellStyle36.NullValue = "0";
+            this.colPowerLimit4.DefaultCellStyle = dataGridViewCellStyle36;
+            this.colPowerLimit4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "PowerLimit",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] { 1, 0, 0, 0 }),
+                Maximum = new decimal(new int[] { 1000000, 0, 0, 0 }),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] { 30, 0, 0, -2147483648 }),
+                Style = dataGridViewCellStyle37,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colPowerLimit4.HeaderText = "파워제한";
+            this.colPowerLimit4.Hexadecimal = false;
+            this.colPowerLimit4.Increment = new decimal(new int[] { 1, 0, 0, 0 });
+            this.colPowerLimit4.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
+            this.colPowerLimit4.MaxLength = 32767;
+            this.colPowerLimit4.Minimum = new decimal(new int[] { 30, 0, 0, -2147483648 });
+            this.colPowerLimit4.Name = "colPowerLimit4";
+            this.colPowerLimit4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colPowerLimit4.ThousandsSeparator = true;
+            this.colPowerLimit4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colPowerLimit4.Width = 70;
+            // 
+            // colTempLimit4
+            // 
+            this.colTempLimit4.AddWhereQuery = null;
+            this.colTempLimit4.AllowBaseThema = true;
+            this.colTempLimit4.AllowEmpty = true;
+            this.colTempLimit4.BindingComponent = null;
+            this.colTempLimit4.BindingField = "TempLimit";
+            this.colTempLimit4.BindingPopup = null;
+            this.colTempLimit4.BindingPopupField = null;
+            this.colTempLimit4.DataPropertyName = "TempLimit";
+            this.colTempLimit4.DataSourceBinding = null;
+            this.colTempLimit4.DecimalPlaces = 0;
+            dataGridViewCellStyle38.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle38.Format = "N0";
+            dataGridViewCellStyle38.NullValue = "0";
+            this.colTempLimit4.DefaultCellStyle = dataGridViewCellStyle38;
+            this.colTempLimit4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            {
+                AddWhereQuery = null,
+                AllowBaseThema = true,
+                AllowEmpty = true,
+                BindingComponent = null,
+                BindingField = "TempLimit",
+                BindingPopup = null,
+                BindingPopupField = null,
+                DecimalPlaces = 0,
+                EditValue = null,
+                ErrorText = "",
+                Hexadecimal = false,
+                Increment = new decimal(new int[] { 1, 0, 0, 0 }),
+                Maximum = new decimal(new int[] { 1000000, 0, 0, 0 }),
+                MaxLength = 32767,
+                Minimum = new decimal(new int[] { 0, 0, 0, 0 }),
+                Style = dataGridViewCellStyle39,
+                ThousandsSeparator = true,
+                UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right,
+                Value = null,
+                ValueType = typeof(decimal)
+            };
+            this.colTempLimit4.HeaderText = "온도제한";
+            this.colTempLimit4.Hexadecimal = false;
+            this.colTempLimit4.Increment = new decimal(new int[] { 1, 0, 0, 0 });
+            this.colTempLimit4.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
+            this.colTempLimit4.MaxLength = 32767;
+            this.colTempLimit4.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
+            this.colTempLimit4.Name = "colTempLimit4";
+            this.colTempLimit4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colTempLimit4.ThousandsSeparator = true;
+            this.colTempLimit4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colTempLimit4.Width = 70;
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.label6);
+            this.panel1.Controls.Add(this.btnGPUSave);
+            this.panel1.Controls.Add(this.btnGPUQuery);
+            this.panel1.Controls.Add(this.cboWorker4);
+            this.panel1.Controls.Add(this.label5);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1452, 36);
+            this.panel1.TabIndex = 13;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(8, 10);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(31, 15);
+            this.label5.TabIndex = 0;
+            this.label5.Text = "워커";
+            // 
+            // cboWorker4
+            // 
+            this.cboWorker4.BindingField = "Worker";
+            this.cboWorker4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboWorker4.FormattingEnabled = true;
+            this.cboWorker4.Location = new System.Drawing.Point(45, 6);
+            this.cboWorker4.Name = "cboWorker4";
+            this.cboWorker4.Size = new System.Drawing.Size(150, 23);
+            this.cboWorker4.TabIndex = 1;
+            // 
+            // btnGPUQuery
+            // 
+            this.btnGPUQuery.Location = new System.Drawing.Point(201, 5);
+            this.btnGPUQuery.Name = "btnGPUQuery";
+            this.btnGPUQuery.Size = new System.Drawing.Size(54, 23);
+            this.btnGPUQuery.TabIndex = 2;
+            this.btnGPUQuery.Text = "조 회";
+            this.btnGPUQuery.UseVisualStyleBackColor = true;
+            this.btnGPUQuery.Click += new System.EventHandler(this.btnGPUQuery_Click);
+            // 
+            // btnGPUSave
+            // 
+            this.btnGPUSave.Location = new System.Drawing.Point(261, 5);
+            this.btnGPUSave.Name = "btnGPUSave";
+            this.btnGPUSave.Size = new System.Drawing.Size(54, 23);
+            this.btnGPUSave.TabIndex = 3;
+            this.btnGPUSave.Text = "저 장";
+            this.btnGPUSave.UseVisualStyleBackColor = true;
+            this.btnGPUSave.Click += new System.EventHandler(this.btnGPUSave_Click);
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.ForeColor = System.Drawing.Color.Red;
+            this.label6.Location = new System.Drawing.Point(330, 10);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(248, 15);
+            this.label6.TabIndex = 4;
+            this.label6.Text = "LiveCheck를 정지 하고 사용하시기 바랍니다.";
+            // 
+            // Main
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1460, 741);
+            this.Controls.Add(this.tabMain);
+            this.Controls.Add(this.panLog);
+            this.Controls.Add(this.panMainTop);
+            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "Main";
+            this.Text = "COIN Manager";
+            this.Load += new System.EventHandler(this.SiteID_Load);
+            this.Shown += new System.EventHandler(this.SiteID_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.HostingConnection_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed);
+            this.Resize += new System.EventHandler(this.Main_Resize);
+            this.panList.ResumeLayout(false);
+            this.panList.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdDashBoard)).EndInit();
+            this.panMainTop.ResumeLayout(false);
+            this.panMainTop.PerformLayout();
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.panLog.ResumeLayout(false);
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.tabMain.ResumeLayout(false);
+            this.tabDashBoard.ResumeLayout(false);
+            this.tabBasicRemote.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grdBasic)).EndInit();
+            this.tabPCMinerOver.ResumeLayout(false);
+            this.tabPCMinerOver.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdMinerOver)).EndInit();
+            this.panMinerOverTop.ResumeLayout(false);
+            this.panMinerOverTop.PerformLayout();
+            this.tabGPUOver.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grdGPUOver)).EndInit();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
     }
 }

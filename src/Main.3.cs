@@ -13,7 +13,6 @@ using Rallelix.Framework.Controls;
 using AxMSTSCLib;
 using Rallelix.Framework.Device;
 using System.Collections.Generic;
-using Rallelix.Framework.Forms.FrameForm;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Threading;
