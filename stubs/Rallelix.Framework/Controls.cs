@@ -278,6 +278,16 @@ namespace Rallelix.Framework.Controls
 
     public class DataGridViewDevButtonCell : DataGridViewButtonCell
     {
+        /// <summary>
+        /// Under Mono a template cell (no column yet) that uses the column's text has no value,
+        /// so the designer can set its Value.
+        /// </summary>
+        protected override object GetValue(int rowIndex)
+        {
+            if (UseColumnTextForButtonValue && OwningColumn == null) return null;
+            return base.GetValue(rowIndex);
+        }
+
         public string AddWhereQuery { get; set; }
         public bool AllowBaseThema { get; set; }
         public bool AllowEmpty { get; set; }
