@@ -208,6 +208,11 @@ namespace Rallelix.Framework.Controls
 
     public class DataGridViewDevComboBoxColumn : DataGridViewComboBoxColumn
     {
+        public DataGridViewDevComboBoxColumn()
+        {
+            CellTemplate = new DataGridViewDevComboBoxCell();
+        }
+
         public string AddWhereQuery { get; set; }
         public bool AllowBaseThema { get; set; }
         public bool AllowEmpty { get; set; }
@@ -299,8 +304,22 @@ namespace Rallelix.Framework.Controls
         public int MaxLength { get; set; }
     }
 
+    /// <summary>
+    /// Combo cell that shows the DisplayMember of the column's list row whose ValueMember is the
+    /// cell's value.
+    /// </summary>
     public class DataGridViewDevComboBoxCell : DataGridViewComboBoxCell
     {
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            DataGridViewComboBoxColumn column = OwningColumn as DataGridViewComboBoxColumn;
+            DataTable list = column == null ? null : column.DataSource as DataTable;
+            if (list != null && list.Columns.Contains(column.ValueMember) && list.Columns.Contains(column.DisplayMember))
+                foreach (DataRow row in list.Rows)
+                    if (System.Convert.ToString(row[column.ValueMember]) == System.Convert.ToString(value)) return System.Convert.ToString(row[column.DisplayMember]);
+            return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+        }
+
         public string AddWhereQuery { get; set; }
         public bool AllowBaseThema { get; set; }
         public bool AllowEmpty { get; set; }
@@ -322,6 +341,17 @@ namespace Rallelix.Framework.Controls
         {
             TrueValue = "Y";
             FalseValue = "N";
+        }
+
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            return System.Convert.ToString(value) == "Y";
+        }
+
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            if (value is bool) value = (bool)value ? "Y" : "N";
+            return base.SetValue(rowIndex, value);
         }
 
         public string AddWhereQuery { get; set; }

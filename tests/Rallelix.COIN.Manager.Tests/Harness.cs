@@ -92,6 +92,7 @@ namespace Rallelix.COIN.Manager.Tests
         {
             List<string> seen = new List<string>();
             HashSet<Form> handled = new HashSet<Form>();
+            Exception failure = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -100,12 +101,18 @@ namespace Rallelix.COIN.Manager.Tests
                     if (!form.Modal || !form.Visible || handled.Contains(form)) continue;
                     handled.Add(form);
                     seen.Add(MessageText(form));
-                    handler(form);
+                    try { handler(form); }
+                    catch (Exception error)
+                    {
+                        failure = failure ?? error;
+                        form.Close();
+                    }
                 }
             };
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
             return seen;
         }
 
@@ -239,9 +246,28 @@ namespace Rallelix.COIN.Manager.Tests
             Main main = Application.OpenForms.OfType<Main>().Last();
             Assert.True(Ui.Wait(() => Priv.Get<ToolStripStatusLabel>(main, "SMSRemainLabel").Text != "SMSRemainLabel"), "Main was not shown");
             // The live check is driven by the tests themselves.
-            Priv.Get<System.Windows.Forms.Timer>(main, "TimerLiveCheck").Stop();
+            Priv.Click(main, "btnLiveCheckStart");
             login.Dispose();
             return main;
+        }
+    }
+}
+
+namespace Rallelix.COIN.Manager.Tests
+{
+    /// <summary>
+    /// The power switches of the web stand-in, as the plug reports its state.
+    /// </summary>
+    public static class Plug
+    {
+        public static string Url(string name, string action)
+        {
+            return "http://localhost/plug/" + name + "/" + action;
+        }
+
+        public static string State(string name)
+        {
+            using (System.Net.WebClient client = new System.Net.WebClient()) return client.DownloadString("http://localhost/plug/" + name);
         }
     }
 }
