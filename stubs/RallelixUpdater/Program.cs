@@ -7,15 +7,31 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using Rallelix.Framework.Library;
 
 namespace RallelixUpdater
 {
     public static class Program
     {
+        static readonly string Folder = Path.GetDirectoryName(typeof(Program).Assembly.Location.Replace('\\', '/'));
+
         public static int Main(string[] args)
         {
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            // Program.cs starts "<folder>\RallelixUpdater.exe"; under Mono the base directory is
+            // then the folder's parent, so the libraries are loaded from the updater's own folder.
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
+            {
+                string path = Path.Combine(Folder, new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(path) ? Assembly.LoadFrom(path) : null;
+            };
+            return Update(args, Folder);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static int Update(string[] args, string folder)
+        {
             DataSet cfg = new DataSet();
             cfg.ReadXml(Path.Combine(folder, "Server.cfg"));
             DataRow server = cfg.Tables[0].Rows[0];
