@@ -164,12 +164,14 @@ namespace Rallelix.COIN.Manager {
 
 		private void PCConnectAll()
 		{
-			// Every grid row gets a new window, which is added under its HostName, and the whole
-			// set is then tiled.
+			// Every grid row without a live window gets a new window, which is added under its
+			// HostName, and the whole set is then tiled.
 			RemoteDesktopWindowClear();
 			for (int i = 0; i < grdDashBoard.RowCount; i++)
 			{
 				string HostName = $"{grdDashBoard.GetValue(i, "HostName")}";
+				if (RemoteDesktopWindowList.ContainsKey(HostName))
+					continue;
 				RemoteDesktopWindow Remote = new RemoteDesktopWindow();
 				Remote.grdMain = this.grdDashBoard;
 				Remote.WanIP = this.WanIP;

@@ -57,8 +57,11 @@ namespace Rallelix.COIN.Manager.Tests
             Exception error = null;
             marshal.Invoke((MethodInvoker)(() =>
             {
+                ThreadErrors.Clear();
                 try { result = f(); }
                 catch (Exception e) { error = e; }
+                // An exception that an event handler let escape while messages were pumped.
+                if (error == null && ThreadErrors.Count > 0) error = ThreadErrors[0];
             }));
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
             return result;

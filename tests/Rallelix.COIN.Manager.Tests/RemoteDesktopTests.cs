@@ -88,23 +88,36 @@ namespace Rallelix.COIN.Manager.Tests
             string userId = Db.NewUser();
             for (int i = 0; i < 6; i++)
                 Db.NewPC(userId, "all" + i, "", "", new[] { 1m }, new[] { 1m }, wanIP: "127.0.0.4", wanPort: 45004);
-            Ui.Run(() =>
+            // all0 is connected on its own first, and stays connected.
+            TcpListener rdpPort = new TcpListener(IPAddress.Parse("127.0.0.4"), 45004);
+            rdpPort.Start();
+            try
             {
-                Main main = Session.OpenMain(userId);
-                Priv.Click(main, "btnRemoteDesktopWindowConnectAll");
-                Assert.Equal(6, Windows(main).Count);
-                Rectangle area = Screen.PrimaryScreen.WorkingArea;
-                RemoteDesktopWindow fifth = Windows(main)["host-all4"], sixth = Windows(main)["host-all5"];
-                fifth.Left = 0;
-                Priv.Click(main, "btnRemoteDesktopWindowSort");
-                Assert.Equal(4 * (area.Width / 5), fifth.Left);
-                Assert.Equal(0, sixth.Left);
-                Assert.Equal(area.Height / 2, sixth.Top);
-                Assert.Equal(area.Width / 5, sixth.Width);
-                Priv.Click(main, "btnCloseAll");
-                Assert.Empty(Windows(main));
-                main.Hide();
-            });
+                Ui.Run(() =>
+                {
+                    Main main = Session.OpenMain(userId);
+                    Priv.CellClick(Priv.Get<DataGridViewDev>(main, "grdDashBoard"), "colConnect", 0);
+                    RemoteDesktopWindow first = Windows(main)["host-all0"];
+                    Priv.Click(main, "btnRemoteDesktopWindowConnectAll");
+                    Assert.Equal(6, Windows(main).Count);
+                    Assert.Same(first, Windows(main)["host-all0"]);
+                    Rectangle area = Screen.PrimaryScreen.WorkingArea;
+                    RemoteDesktopWindow fifth = Windows(main)["host-all4"], sixth = Windows(main)["host-all5"];
+                    fifth.Left = 0;
+                    Priv.Click(main, "btnRemoteDesktopWindowSort");
+                    Assert.Equal(4 * (area.Width / 5), fifth.Left);
+                    Assert.Equal(0, sixth.Left);
+                    Assert.Equal(area.Height / 2, sixth.Top);
+                    Assert.Equal(area.Width / 5, sixth.Width);
+                    Priv.Click(main, "btnCloseAll");
+                    Assert.Empty(Windows(main));
+                    main.Hide();
+                });
+            }
+            finally
+            {
+                rdpPort.Stop();
+            }
         }
 
         [Fact]
