@@ -14,6 +14,14 @@ namespace Rallelix.Framework.Forms
     {
         DataTable ComponentData;
 
+        /// <summary>
+        /// The framework's forms are laid out for 맑은 고딕 9pt (AutoScaleDimensions 7 x 15).
+        /// </summary>
+        public FrameForm()
+        {
+            Font = new System.Drawing.Font("맑은 고딕", 9F);
+        }
+
         public WebServiceBase ServiceBase { get; set; }
         public WebServiceBusiness ServiceBusiness { get; set; }
         public bool IsFormClosing { get; private set; }
