@@ -333,7 +333,10 @@ namespace Rallelix.Framework.Controls
     }
 
     /// <summary>
-    /// Check box cell whose value is "Y" when checked and "N" when not.
+    /// Check box cell whose data holds "Y" when checked and "N" when not. Mono's cell draws its
+    /// box and flips it on a click from a bool value only, so the cell reads the data's mark as a
+    /// bool, and a click (or the space key, which the grid turns into one) stores the flipped mark
+    /// at once.
     /// </summary>
     public class DataGridViewDevCheckBoxCell : DataGridViewCheckBoxCell
     {
@@ -343,15 +346,21 @@ namespace Rallelix.Framework.Controls
             FalseValue = "N";
         }
 
-        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        protected override object GetValue(int rowIndex)
         {
-            return System.Convert.ToString(value) == "Y";
+            return System.Convert.ToString(base.GetValue(rowIndex)) == "Y";
         }
 
         protected override bool SetValue(int rowIndex, object value)
         {
             if (value is bool) value = (bool)value ? "Y" : "N";
             return base.SetValue(rowIndex, value);
+        }
+
+        protected override void OnContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnContentClick(e);
+            if (IsInEditMode) DataGridView.EndEdit();
         }
 
         public string AddWhereQuery { get; set; }

@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Rallelix.COIN.Manager;
 using Rallelix.Framework.Controls;
@@ -36,8 +38,28 @@ namespace Rallelix.COIN.Manager.Tests
             });
         }
 
+        /// <summary>
+        /// The state Mono's check box cell draws its box in (and flips on a click).
+        /// </summary>
+        static CheckState Shown(DataGridView grid, int row)
+        {
+            return (CheckState)typeof(DataGridViewCheckBoxCell).GetMethod("GetCurrentValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid.Rows[row].Cells["colCHK"], null);
+        }
+
+        /// <summary>
+        /// A left click in the middle of the row's check box, through the grid's mouse handling.
+        /// </summary>
+        static void ClickBox(DataGridView grid, int row)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["colCHK"].Index, row, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            Priv.Call(grid, "OnMouseDown", e);
+            Priv.Call(grid, "OnMouseUp", e);
+            Priv.Call(grid, "OnMouseClick", e);
+        }
+
         [Fact]
-        public void TemplateComboAppliesToCheckedRowsAndRefusesAnIncompleteTemplate()
+        public void CheckBoxesShowAndFlipTheMarksThatTheTemplateComboApplies()
         {
             string userId = Db.NewUser();
             Template(userId, "eth", "Claymore", "-epool eth.pool");
@@ -48,11 +70,13 @@ namespace Rallelix.COIN.Manager.Tests
             Ui.Run(() =>
             {
                 Main main = Session.OpenMain(userId);
+                Priv.Get<TabControl>(main, "tabMain").SelectedTab = Priv.Get<TabPage>(main, "tabPCMinerOver");
                 DataGridViewDev grid = Priv.Get<DataGridViewDev>(main, "grdMinerOver");
                 Priv.Get<CheckBox>(main, "chkAll3").Checked = true;
-                Assert.Equal("Y", grid.GetValue(2, "chk"));
-                grid.SetValue(1, "chk", "N");
-                Assert.Equal(false, grid.Rows[1].Cells["colCHK"].FormattedValue);
+                Assert.Equal(new[] { CheckState.Checked, CheckState.Checked, CheckState.Checked }, new[] { Shown(grid, 0), Shown(grid, 1), Shown(grid, 2) });
+                ClickBox(grid, 1);
+                Assert.Equal(CheckState.Unchecked, Shown(grid, 1));
+                Assert.Equal("N", grid.GetValue(1, "chk"));
                 ComboBox templates = Priv.Get<ComboBox>(main, "cboMinerTemplate");
                 var refused = Ui.Answering(() => templates.SelectedValue = "half", DialogResult.OK);
                 Assert.Equal(new[] { "half 에 MinerCommand가 설정되지 않았습니다." }, refused);
@@ -62,8 +86,15 @@ namespace Rallelix.COIN.Manager.Tests
                 Assert.Equal("Claymore", grid.GetValue(0, "Miner"));
                 Assert.Equal("-epool eth.pool", grid.GetValue(2, "MinerCommand"));
                 Assert.Equal("", grid.GetValue(1, "MinerTemplate"));
+                // The space key on a row's box, reached by the arrow keys, flips it back.
+                grid.CurrentCell = grid.Rows[1].Cells["colCHK"];
+                Priv.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Space));
+                Priv.Call(grid, "OnKeyUp", new KeyEventArgs(Keys.Space));
+                Assert.Equal(CheckState.Checked, Shown(grid, 1));
+                Assert.Equal("Y", grid.GetValue(1, "chk"));
                 Priv.Get<CheckBox>(main, "chkAll3").Checked = false;
-                Assert.Equal("N", grid.GetValue(0, "chk"));
+                Assert.Equal(new[] { CheckState.Unchecked, CheckState.Unchecked, CheckState.Unchecked }, new[] { Shown(grid, 0), Shown(grid, 1), Shown(grid, 2) });
+                Assert.Equal("N", grid.GetValue(1, "chk"));
                 main.Hide();
             });
         }
