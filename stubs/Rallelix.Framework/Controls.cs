@@ -336,7 +336,7 @@ namespace Rallelix.Framework.Controls
     /// Check box cell whose data holds "Y" when checked and "N" when not. Mono's cell draws its
     /// box and flips it on a click from a bool value only, so the cell reads the data's mark as a
     /// bool, and a click (or the space key, which the grid turns into one) stores the flipped mark
-    /// at once.
+    /// in the row at once, ending the row's edit so that later changes to it are saved too.
     /// </summary>
     public class DataGridViewDevCheckBoxCell : DataGridViewCheckBoxCell
     {
@@ -360,7 +360,7 @@ namespace Rallelix.Framework.Controls
         protected override void OnContentClick(DataGridViewCellEventArgs e)
         {
             base.OnContentClick(e);
-            if (IsInEditMode) DataGridView.EndEdit();
+            if (IsInEditMode) ((DataGridViewDev)DataGridView).Commit();
         }
 
         public string AddWhereQuery { get; set; }

@@ -59,7 +59,7 @@ namespace Rallelix.COIN.Manager.Tests
         }
 
         [Fact]
-        public void CheckBoxesShowAndFlipTheMarksThatTheTemplateComboApplies()
+        public void CheckBoxesShowAndFlipTheMarksThatTheTemplateComboAppliesAndSaves()
         {
             string userId = Db.NewUser();
             Template(userId, "eth", "Claymore", "-epool eth.pool");
@@ -72,31 +72,32 @@ namespace Rallelix.COIN.Manager.Tests
                 Main main = Session.OpenMain(userId);
                 Priv.Get<TabControl>(main, "tabMain").SelectedTab = Priv.Get<TabPage>(main, "tabPCMinerOver");
                 DataGridViewDev grid = Priv.Get<DataGridViewDev>(main, "grdMinerOver");
-                Priv.Get<CheckBox>(main, "chkAll3").Checked = true;
+                CheckBox all = Priv.Get<CheckBox>(main, "chkAll3");
+                all.Checked = true;
                 Assert.Equal(new[] { CheckState.Checked, CheckState.Checked, CheckState.Checked }, new[] { Shown(grid, 0), Shown(grid, 1), Shown(grid, 2) });
-                ClickBox(grid, 1);
-                Assert.Equal(CheckState.Unchecked, Shown(grid, 1));
-                Assert.Equal("N", grid.GetValue(1, "chk"));
+                ClickBox(grid, 0);
+                Assert.Equal(CheckState.Unchecked, Shown(grid, 0));
+                Assert.Equal("N", grid.GetValue(0, "chk"));
+                all.Checked = false;
+                Assert.Equal(new[] { CheckState.Unchecked, CheckState.Unchecked, CheckState.Unchecked }, new[] { Shown(grid, 0), Shown(grid, 1), Shown(grid, 2) });
+                // The space key on the box that the click made current.
+                Priv.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Space));
+                Assert.Equal(CheckState.Checked, Shown(grid, 0));
+                Assert.Equal("Y", grid.GetValue(0, "chk"));
                 ComboBox templates = Priv.Get<ComboBox>(main, "cboMinerTemplate");
                 var refused = Ui.Answering(() => templates.SelectedValue = "half", DialogResult.OK);
                 Assert.Equal(new[] { "half 에 MinerCommand가 설정되지 않았습니다." }, refused);
                 Assert.Equal("", grid.GetValue(0, "Miner"));
                 templates.SelectedValue = "eth";
-                Assert.Equal("eth", grid.GetValue(0, "MinerTemplate"));
                 Assert.Equal("Claymore", grid.GetValue(0, "Miner"));
-                Assert.Equal("-epool eth.pool", grid.GetValue(2, "MinerCommand"));
+                Assert.Equal("-epool eth.pool", grid.GetValue(0, "MinerCommand"));
                 Assert.Equal("", grid.GetValue(1, "MinerTemplate"));
-                // The space key on a row's box, reached by the arrow keys, flips it back.
-                grid.CurrentCell = grid.Rows[1].Cells["colCHK"];
-                Priv.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Space));
-                Priv.Call(grid, "OnKeyUp", new KeyEventArgs(Keys.Space));
-                Assert.Equal(CheckState.Checked, Shown(grid, 1));
-                Assert.Equal("Y", grid.GetValue(1, "chk"));
-                Priv.Get<CheckBox>(main, "chkAll3").Checked = false;
-                Assert.Equal(new[] { CheckState.Unchecked, CheckState.Unchecked, CheckState.Unchecked }, new[] { Shown(grid, 0), Shown(grid, 1), Shown(grid, 2) });
-                Assert.Equal("N", grid.GetValue(1, "chk"));
+                Priv.Click(main, "btnSave");
+                Assert.Equal(new[] { CheckState.Checked, CheckState.Unchecked, CheckState.Unchecked }, new[] { Shown(grid, 0), Shown(grid, 1), Shown(grid, 2) });
                 main.Hide();
             });
+            Assert.Equal("eth", Db.Scalar("SELECT \"MinerTemplate\" FROM \"PC\" WHERE \"UserID\" = @p0 AND \"Worker\" = 'c1'", userId));
+            Assert.Equal("", Db.Scalar("SELECT \"MinerTemplate\" FROM \"PC\" WHERE \"UserID\" = @p0 AND \"Worker\" = 'c2'", userId));
         }
 
         [Fact]
