@@ -8,7 +8,10 @@ cd "$(dirname "$0")/.."
 listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
 version=$(ls /usr/lib/postgresql | sort -n | tail -1)
-listening 5432 || pg_ctlcluster "$version" main start
+if ! listening 5432; then
+  rm -f /var/run/postgresql/.s.PGSQL.5432.lock   # left by a server that is gone; its pid may be reused
+  pg_ctlcluster "$version" main start
+fi
 until pg_isready -q -h localhost; do sleep 1; done
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname = 'coin'\"" | grep -q 1 \
   || su postgres -c "psql -qc \"CREATE ROLE coin LOGIN PASSWORD 'coin'\""
