@@ -212,6 +212,7 @@ namespace Rallelix.COIN.Manager
             if (!oResultInfoNew.OK)
             {
                 StatusLabel.Text = "MinerTemplate Update Fail > " + oResultInfoNew.ErrorMsg;
+                IsDataBinding = false;
                 return;
             }
             if (dsIn.Tables.Count > 0 && dsIn.Tables[0].Rows.Count > 0)
@@ -268,17 +269,18 @@ namespace Rallelix.COIN.Manager
             HttpWebRequest wRequest = (HttpWebRequest)WebRequest.Create(String.Format("http://vpn.example/ip.php"));
             wRequest.Proxy = null;
 
-            WebResponse wResponse = wRequest.GetResponse();
+            using (WebResponse wResponse = wRequest.GetResponse())
+            {
+                Stream wStream = wResponse.GetResponseStream();
+                StreamReader sReader = new StreamReader(wStream, Encoding.GetEncoding("euc-kr"));
 
-            Stream wStream = wResponse.GetResponseStream();
-            StreamReader sReader = new StreamReader(wStream, Encoding.GetEncoding("euc-kr"));
+                string pageSource = sReader.ReadToEnd().Trim();
 
-            string pageSource = sReader.ReadToEnd().Trim();
+                sReader.Close();
+                wResponse.Close();
 
-            sReader.Close();
-            wResponse.Close();
-
-            return pageSource;
+                return pageSource;
+            }
         }
         #endregion
         #region ClickNew()
@@ -455,7 +457,12 @@ namespace Rallelix.COIN.Manager
                     }
                 }
             }
-            if (WanIP == "") Application.Exit();
+            // Application.Exit only asks the message loop to end, so nothing below may run.
+            if (string.IsNullOrEmpty(WanIP))
+            {
+                Application.Exit();
+                return;
+            }
             lblWANIP.Text = "WanIP : " + WanIP;
 
             MacAddress = Network.GetMacAddress()[0];

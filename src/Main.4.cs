@@ -190,6 +190,9 @@ namespace Rallelix.COIN.Manager {
 		private void PCWindowSort()
 		{
 			int PCcount = grdDashBoard.RowCount;
+			// With no rows there is nothing to tile.
+			if (PCcount == 0)
+				return;
 			int col = 5;
 			int row = Convert.ToInt32(Math.Ceiling(PCcount / (1.0 * col)));
 			int width = Screen.PrimaryScreen.WorkingArea.Width / col;

@@ -196,10 +196,15 @@ namespace Rallelix.COIN.Manager
 
         private void btnAdd2_Click(object sender, EventArgs e)
         {
+            // A new IP row belongs to whichever office is selected now. An unsaved office has
+            // only the placeholder OfficeNo 0, so it gets no IP row until it is saved.
+            if (Convert.ToInt32(this.grdOffice.GetValue("OfficeNo")) == 0)
+            {
+                this.StatusText.Text = "사무실을 저장한 뒤 IP를 추가하세요";
+                return;
+            }
             base.GridRowAdd(this.grdOfficeIP);
             this.grdOfficeIP.SetValue("UserID", (object)this.UserID);
-            // A new IP row belongs to whichever office is selected now. If that office is unsaved,
-            // the new row gets OfficeNo 0.
             this.grdOfficeIP.SetValue("OfficeNo", (object)this.grdOffice.GetValue("OfficeNo"));
         }
 

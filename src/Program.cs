@@ -68,6 +68,7 @@ namespace Rallelix.COIN.Manager
 
 		public static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
 		{
+			MessageBox.Show(e.Exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		}
 
 		public static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs args)

@@ -168,10 +168,10 @@ namespace Rallelix.COIN.Manager {
             if (RStr == "FileNotExists" || RStr == "LastVersion") return true;
             else {
                 if (RArr.Length > 0) {
-                    FileStream fs = new FileStream(_BasePath + RealFilePath, FileMode.Create);
-                    fs.Write(RArr, 0, int.Parse(RArr.Length.ToString()));
-                    fs.Close();
-                    fs.Dispose();
+                    using (FileStream fs = new FileStream(_BasePath + RealFilePath, FileMode.Create)) {
+                        fs.Write(RArr, 0, int.Parse(RArr.Length.ToString()));
+                        fs.Close();
+                    }
                     DateTime LastCheck = (DateTime)RObj[3];
                     File.SetLastWriteTime(_BasePath + RealFilePath, LastCheck);
                 }

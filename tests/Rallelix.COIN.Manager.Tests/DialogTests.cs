@@ -41,6 +41,9 @@ namespace Rallelix.COIN.Manager.Tests
 
                     Priv.Click(form, "btnAdd");
                     Assert.Equal(0, ips.RowCount);
+                    // An unsaved office has no number yet, so it takes no IP.
+                    Priv.Click(form, "btnAdd2");
+                    Assert.Equal(0, ips.RowCount);
                     offices.SetValue("OfficeName", "지사");
                     Priv.Click(form, "btnSave");
                     Assert.Equal(2, offices.GetValue(1, "OfficeNo"));

@@ -85,6 +85,15 @@ namespace Rallelix.COIN.Manager.Tests
         [Fact]
         public void ConnectAllOpensEveryPCAndSortTilesThemFiveAcross()
         {
+            string noPCs = Db.NewUser();
+            Ui.Run(() =>
+            {
+                Main main = Session.OpenMain(noPCs);
+                Priv.Click(main, "btnRemoteDesktopWindowConnectAll");
+                Priv.Click(main, "btnRemoteDesktopWindowSort");
+                Assert.Empty(Windows(main));
+                main.Hide();
+            });
             string userId = Db.NewUser();
             for (int i = 0; i < 6; i++)
                 Db.NewPC(userId, "all" + i, "", "", new[] { 1m }, new[] { 1m }, wanIP: "127.0.0.4", wanPort: 45004);

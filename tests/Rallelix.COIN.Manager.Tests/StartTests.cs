@@ -18,6 +18,9 @@ namespace Rallelix.COIN.Manager.Tests
             Ui.Run(() =>
             {
                 Assert.True((bool)Priv.Call(typeof(Program), "AllRequiredFilesAvailable"));
+                // An exception that a screen's handler lets escape is shown, not dropped.
+                var errors = Ui.Answering(() => Program.Application_ThreadException(null, new ThreadExceptionEventArgs(new InvalidOperationException("목록 오류"))), DialogResult.OK);
+                Assert.Equal(new[] { "목록 오류" }, errors);
                 File.Move(library, library + ".away");
                 try
                 {
