@@ -158,12 +158,12 @@ namespace Rallelix.COIN.Manager
         private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colMemoryVolt4;
         private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colPowerLimit4;
         private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colTempLimit4;
-        private string c;
-        private string d;
-        private string f;
-        private string g;
-        private string h;
-        private string i;
+        private string _UserID;
+        private string _UserPassword;
+        private string _WanIP;
+        private string _HostName;
+        private string _PhoneNo;
+        private string _NotificationMethod;
 
         /// <summary>
         /// 사용 중인 모든 리소스를 정리합니다.

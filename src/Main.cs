@@ -43,8 +43,8 @@ namespace Rallelix.COIN.Manager
         /// </summary>
         public string UserID
         {
-            get { return c; }
-            set { c = value; }
+            get { return _UserID; }
+            set { _UserID = value; }
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace Rallelix.COIN.Manager
         /// </summary>
         public string UserPassword
         {
-            get { return d; }
-            set { d = value; }
+            get { return _UserPassword; }
+            set { _UserPassword = value; }
         }
 
         /// <summary>
@@ -61,8 +61,8 @@ namespace Rallelix.COIN.Manager
         /// </summary>
         public string WanIP
         {
-            get { return f; }
-            set { f = value; }
+            get { return _WanIP; }
+            set { _WanIP = value; }
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace Rallelix.COIN.Manager
         /// </summary>
         public string HostName
         {
-            get { return g; }
-            set { g = value; }
+            get { return _HostName; }
+            set { _HostName = value; }
         }
 
         /// <summary>
@@ -79,8 +79,8 @@ namespace Rallelix.COIN.Manager
         /// </summary>
         public string PhoneNo
         {
-            get { return h; }
-            set { h = value; }
+            get { return _PhoneNo; }
+            set { _PhoneNo = value; }
         }
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace Rallelix.COIN.Manager
         /// </summary>
         public string NotificationMethod
         {
-            get { return i; }
-            set { i = value; }
+            get { return _NotificationMethod; }
+            set { _NotificationMethod = value; }
         }
 
         private bool IsDataBinding = false;
