@@ -100,8 +100,8 @@ namespace Rallelix.COIN.Manager
             this.colMiner = new Rallelix.Framework.Controls.DataGridViewDevComboBoxColumn();
             this.colMinerCommand = new Rallelix.Framework.Controls.DataGridViewDevTextBoxColumn();
             this.colOverMode = new Rallelix.Framework.Controls.DataGridViewDevComboBoxColumn();
-            this.colCloclC = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
-            this.colClickM = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
+            this.colClockC = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
+            this.colClockM = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
             this.colPowerLimit = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
             this.colFanMode = new Rallelix.Framework.Controls.DataGridViewDevComboBoxColumn();
             this.colFanPercent = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
@@ -193,11 +193,11 @@ namespace Rallelix.COIN.Manager
             this.colGPUNo4 = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
             this.colSubVenderID = new Rallelix.Framework.Controls.DataGridViewDevComboBoxColumn();
             this.colGPUName = new Rallelix.Framework.Controls.DataGridViewDevTextBoxColumn();
-            this.colCurrent3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colHash3 = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
-            this.colClockC = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
-            this.colClockM = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
-            this.colTemp3 = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
+            this.colCurrent4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colHash4 = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
+            this.colClockC4 = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
+            this.colClockM4 = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
+            this.colTemp4 = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
             this.colSetting = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colCoreClock4 = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
             this.colCoreVolt4 = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn();
@@ -307,8 +307,8 @@ namespace Rallelix.COIN.Manager
             this.colMiner,
             this.colMinerCommand,
             this.colOverMode,
-            this.colCloclC,
-            this.colClickM,
+            this.colClockC,
+            this.colClockM,
             this.colPowerLimit,
             this.colFanMode,
             this.colFanPercent});

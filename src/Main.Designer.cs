@@ -93,8 +93,8 @@ namespace Rallelix.COIN.Manager
         private Rallelix.Framework.Controls.DataGridViewDevComboBoxColumn colMiner;
         private Rallelix.Framework.Controls.DataGridViewDevTextBoxColumn colMinerCommand;
         private Rallelix.Framework.Controls.DataGridViewDevComboBoxColumn colOverMode;
-        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colCloclC;
-        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colClickM;
+        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colClockC;
+        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colClockM;
         private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colPowerLimit;
         private Rallelix.Framework.Controls.DataGridViewDevComboBoxColumn colFanMode;
         private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colFanPercent;
@@ -146,11 +146,11 @@ namespace Rallelix.COIN.Manager
         private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colGPUNo4;
         private Rallelix.Framework.Controls.DataGridViewDevComboBoxColumn colSubVenderID;
         private Rallelix.Framework.Controls.DataGridViewDevTextBoxColumn colGPUName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colCurrent3;
-        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colHash3;
-        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colClockC;
-        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colClockM;
-        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colTemp3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCurrent4;
+        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colHash4;
+        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colClockC4;
+        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colClockM4;
+        private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colTemp4;
         private System.Windows.Forms.DataGridViewTextBoxColumn colSetting;
         private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colCoreClock4;
         private Rallelix.Framework.Controls.DataGridViewDevNumericBoxColumn colCoreVolt4;

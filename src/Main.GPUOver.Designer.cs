@@ -172,11 +172,11 @@ namespace Rallelix.COIN.Manager
             this.colGPUNo4,
             this.colSubVenderID,
             this.colGPUName,
-            this.colCurrent3,
-            this.colHash3,
-            this.colClockC,
-            this.colClockM,
-            this.colTemp3,
+            this.colCurrent4,
+            this.colHash4,
+            this.colClockC4,
+            this.colClockM4,
+            this.colTemp4,
             this.colSetting,
             this.colCoreClock4,
             this.colCoreVolt4,
@@ -467,30 +467,30 @@ namespace Rallelix.COIN.Manager
             this.colGPUName.Name = "colGPUName";
             this.colGPUName.Width = 200;
             // 
-            // colCurrent3
+            // colCurrent4
             // 
-            this.colCurrent3.HeaderText = "현재>>";
-            this.colCurrent3.Name = "colCurrent3";
-            this.colCurrent3.ReadOnly = true;
-            this.colCurrent3.Width = 70;
+            this.colCurrent4.HeaderText = "현재>>";
+            this.colCurrent4.Name = "colCurrent4";
+            this.colCurrent4.ReadOnly = true;
+            this.colCurrent4.Width = 70;
             // 
-            // colHash3
+            // colHash4
             // 
-            this.colHash3.AddWhereQuery = null;
-            this.colHash3.AllowBaseThema = true;
-            this.colHash3.AllowEmpty = true;
-            this.colHash3.BindingComponent = null;
-            this.colHash3.BindingField = "Hash";
-            this.colHash3.BindingPopup = null;
-            this.colHash3.BindingPopupField = null;
-            this.colHash3.DataPropertyName = "Hash";
-            this.colHash3.DataSourceBinding = null;
-            this.colHash3.DecimalPlaces = 0;
+            this.colHash4.AddWhereQuery = null;
+            this.colHash4.AllowBaseThema = true;
+            this.colHash4.AllowEmpty = true;
+            this.colHash4.BindingComponent = null;
+            this.colHash4.BindingField = "Hash";
+            this.colHash4.BindingPopup = null;
+            this.colHash4.BindingPopupField = null;
+            this.colHash4.DataPropertyName = "Hash";
+            this.colHash4.DataSourceBinding = null;
+            this.colHash4.DecimalPlaces = 0;
             dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle20.Format = "N0";
             dataGridViewCellStyle20.NullValue = "0";
-            this.colHash3.DefaultCellStyle = dataGridViewCellStyle20;
-            this.colHash3.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            this.colHash4.DefaultCellStyle = dataGridViewCellStyle20;
+            this.colHash4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
             {
                 AddWhereQuery = null,
                 AllowBaseThema = true,
@@ -525,48 +525,48 @@ namespace Rallelix.COIN.Manager
                 Value = null,
                 ValueType = typeof(decimal)
             };
-            this.colHash3.HeaderText = "해시";
-            this.colHash3.Hexadecimal = false;
-            this.colHash3.Increment = new decimal(new int[] {
+            this.colHash4.HeaderText = "해시";
+            this.colHash4.Hexadecimal = false;
+            this.colHash4.Increment = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.colHash3.Maximum = new decimal(new int[] {
+            this.colHash4.Maximum = new decimal(new int[] {
             1000000,
             0,
             0,
             0});
-            this.colHash3.MaxLength = 32767;
-            this.colHash3.Minimum = new decimal(new int[] {
+            this.colHash4.MaxLength = 32767;
+            this.colHash4.Minimum = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.colHash3.Name = "colHash3";
-            this.colHash3.ReadOnly = true;
-            this.colHash3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colHash3.ThousandsSeparator = true;
-            this.colHash3.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
-            this.colHash3.Width = 60;
+            this.colHash4.Name = "colHash4";
+            this.colHash4.ReadOnly = true;
+            this.colHash4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colHash4.ThousandsSeparator = true;
+            this.colHash4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colHash4.Width = 60;
             // 
-            // colClockC
+            // colClockC4
             // 
-            this.colClockC.AddWhereQuery = null;
-            this.colClockC.AllowBaseThema = true;
-            this.colClockC.AllowEmpty = true;
-            this.colClockC.BindingComponent = null;
-            this.colClockC.BindingField = "ClockC";
-            this.colClockC.BindingPopup = null;
-            this.colClockC.BindingPopupField = null;
-            this.colClockC.DataPropertyName = "ClockC";
-            this.colClockC.DataSourceBinding = null;
-            this.colClockC.DecimalPlaces = 0;
+            this.colClockC4.AddWhereQuery = null;
+            this.colClockC4.AllowBaseThema = true;
+            this.colClockC4.AllowEmpty = true;
+            this.colClockC4.BindingComponent = null;
+            this.colClockC4.BindingField = "ClockC";
+            this.colClockC4.BindingPopup = null;
+            this.colClockC4.BindingPopupField = null;
+            this.colClockC4.DataPropertyName = "ClockC";
+            this.colClockC4.DataSourceBinding = null;
+            this.colClockC4.DecimalPlaces = 0;
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle22.Format = "N0";
             dataGridViewCellStyle22.NullValue = "0";
-            this.colClockC.DefaultCellStyle = dataGridViewCellStyle22;
-            this.colClockC.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            this.colClockC4.DefaultCellStyle = dataGridViewCellStyle22;
+            this.colClockC4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
             {
                 AddWhereQuery = null,
                 AllowBaseThema = true,
@@ -601,48 +601,48 @@ namespace Rallelix.COIN.Manager
                 Value = null,
                 ValueType = typeof(decimal)
             };
-            this.colClockC.HeaderText = "코어클럭";
-            this.colClockC.Hexadecimal = false;
-            this.colClockC.Increment = new decimal(new int[] {
+            this.colClockC4.HeaderText = "코어클럭";
+            this.colClockC4.Hexadecimal = false;
+            this.colClockC4.Increment = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.colClockC.Maximum = new decimal(new int[] {
+            this.colClockC4.Maximum = new decimal(new int[] {
             1000000,
             0,
             0,
             0});
-            this.colClockC.MaxLength = 32767;
-            this.colClockC.Minimum = new decimal(new int[] {
+            this.colClockC4.MaxLength = 32767;
+            this.colClockC4.Minimum = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.colClockC.Name = "colClockC";
-            this.colClockC.ReadOnly = true;
-            this.colClockC.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colClockC.ThousandsSeparator = true;
-            this.colClockC.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
-            this.colClockC.Width = 70;
+            this.colClockC4.Name = "colClockC4";
+            this.colClockC4.ReadOnly = true;
+            this.colClockC4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colClockC4.ThousandsSeparator = true;
+            this.colClockC4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colClockC4.Width = 70;
             // 
-            // colClockM
+            // colClockM4
             // 
-            this.colClockM.AddWhereQuery = null;
-            this.colClockM.AllowBaseThema = true;
-            this.colClockM.AllowEmpty = true;
-            this.colClockM.BindingComponent = null;
-            this.colClockM.BindingField = "ClockM";
-            this.colClockM.BindingPopup = null;
-            this.colClockM.BindingPopupField = null;
-            this.colClockM.DataPropertyName = "ClockM";
-            this.colClockM.DataSourceBinding = null;
-            this.colClockM.DecimalPlaces = 0;
+            this.colClockM4.AddWhereQuery = null;
+            this.colClockM4.AllowBaseThema = true;
+            this.colClockM4.AllowEmpty = true;
+            this.colClockM4.BindingComponent = null;
+            this.colClockM4.BindingField = "ClockM";
+            this.colClockM4.BindingPopup = null;
+            this.colClockM4.BindingPopupField = null;
+            this.colClockM4.DataPropertyName = "ClockM";
+            this.colClockM4.DataSourceBinding = null;
+            this.colClockM4.DecimalPlaces = 0;
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle24.Format = "N0";
             dataGridViewCellStyle24.NullValue = "0";
-            this.colClockM.DefaultCellStyle = dataGridViewCellStyle24;
-            this.colClockM.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            this.colClockM4.DefaultCellStyle = dataGridViewCellStyle24;
+            this.colClockM4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
             {
                 AddWhereQuery = null,
                 AllowBaseThema = true,
@@ -677,48 +677,48 @@ namespace Rallelix.COIN.Manager
                 Value = null,
                 ValueType = typeof(decimal)
             };
-            this.colClockM.HeaderText = "메모리클럭";
-            this.colClockM.Hexadecimal = false;
-            this.colClockM.Increment = new decimal(new int[] {
+            this.colClockM4.HeaderText = "메모리클럭";
+            this.colClockM4.Hexadecimal = false;
+            this.colClockM4.Increment = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.colClockM.Maximum = new decimal(new int[] {
+            this.colClockM4.Maximum = new decimal(new int[] {
             1000000,
             0,
             0,
             0});
-            this.colClockM.MaxLength = 32767;
-            this.colClockM.Minimum = new decimal(new int[] {
+            this.colClockM4.MaxLength = 32767;
+            this.colClockM4.Minimum = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.colClockM.Name = "colClockM";
-            this.colClockM.ReadOnly = true;
-            this.colClockM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colClockM.ThousandsSeparator = true;
-            this.colClockM.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
-            this.colClockM.Width = 90;
+            this.colClockM4.Name = "colClockM4";
+            this.colClockM4.ReadOnly = true;
+            this.colClockM4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colClockM4.ThousandsSeparator = true;
+            this.colClockM4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colClockM4.Width = 90;
             // 
-            // colTemp3
+            // colTemp4
             // 
-            this.colTemp3.AddWhereQuery = null;
-            this.colTemp3.AllowBaseThema = true;
-            this.colTemp3.AllowEmpty = true;
-            this.colTemp3.BindingComponent = null;
-            this.colTemp3.BindingField = "Temp";
-            this.colTemp3.BindingPopup = null;
-            this.colTemp3.BindingPopupField = null;
-            this.colTemp3.DataPropertyName = "Temp";
-            this.colTemp3.DataSourceBinding = null;
-            this.colTemp3.DecimalPlaces = 0;
+            this.colTemp4.AddWhereQuery = null;
+            this.colTemp4.AllowBaseThema = true;
+            this.colTemp4.AllowEmpty = true;
+            this.colTemp4.BindingComponent = null;
+            this.colTemp4.BindingField = "Temp";
+            this.colTemp4.BindingPopup = null;
+            this.colTemp4.BindingPopupField = null;
+            this.colTemp4.DataPropertyName = "Temp";
+            this.colTemp4.DataSourceBinding = null;
+            this.colTemp4.DecimalPlaces = 0;
             dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle26.Format = "N0";
             dataGridViewCellStyle26.NullValue = "0";
-            this.colTemp3.DefaultCellStyle = dataGridViewCellStyle26;
-            this.colTemp3.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
+            this.colTemp4.DefaultCellStyle = dataGridViewCellStyle26;
+            this.colTemp4.DefaultCellTemplate = new Rallelix.Framework.Controls.DataGridViewDevNumericBoxCell
             {
                 AddWhereQuery = null,
                 AllowBaseThema = true,
@@ -753,30 +753,30 @@ namespace Rallelix.COIN.Manager
                 Value = null,
                 ValueType = typeof(decimal)
             };
-            this.colTemp3.HeaderText = "온도";
-            this.colTemp3.Hexadecimal = false;
-            this.colTemp3.Increment = new decimal(new int[] {
+            this.colTemp4.HeaderText = "온도";
+            this.colTemp4.Hexadecimal = false;
+            this.colTemp4.Increment = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.colTemp3.Maximum = new decimal(new int[] {
+            this.colTemp4.Maximum = new decimal(new int[] {
             1000000,
             0,
             0,
             0});
-            this.colTemp3.MaxLength = 32767;
-            this.colTemp3.Minimum = new decimal(new int[] {
+            this.colTemp4.MaxLength = 32767;
+            this.colTemp4.Minimum = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.colTemp3.Name = "colTemp3";
-            this.colTemp3.ReadOnly = true;
-            this.colTemp3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colTemp3.ThousandsSeparator = true;
-            this.colTemp3.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
-            this.colTemp3.Width = 60;
+            this.colTemp4.Name = "colTemp4";
+            this.colTemp4.ReadOnly = true;
+            this.colTemp4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colTemp4.ThousandsSeparator = true;
+            this.colTemp4.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
+            this.colTemp4.Width = 60;
             // 
             // colSetting
             // 
