@@ -1246,9 +1246,9 @@ namespace Rallelix.COIN.Manager
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Main";
             this.Text = "COIN Manager";
-            this.Load += new System.EventHandler(this.SiteID_Load);
-            this.Shown += new System.EventHandler(this.SiteID_Shown);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.HostingConnection_FormClosing);
+            this.Load += new System.EventHandler(this.Main_Load);
+            this.Shown += new System.EventHandler(this.Main_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Main_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed);
             this.Resize += new System.EventHandler(this.Main_Resize);
             this.panList.ResumeLayout(false);

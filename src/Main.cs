@@ -339,11 +339,11 @@ namespace Rallelix.COIN.Manager
         {
         }
         #endregion
-        #region SiteID_Load(object sender, System.EventArgs e)
+        #region Main_Load(object sender, System.EventArgs e)
         /// <summary>
         /// Site정보 로드
         /// </summary>
-        private void SiteID_Load(object sender, System.EventArgs e)
+        private void Main_Load(object sender, System.EventArgs e)
         {
             this.FormLoadEvent(sender, e);
 
@@ -427,7 +427,7 @@ namespace Rallelix.COIN.Manager
             }
         }
         #endregion
-        private void SiteID_Shown(object sender, System.EventArgs e)
+        private void Main_Shown(object sender, System.EventArgs e)
         {
             try
             {
@@ -478,11 +478,11 @@ namespace Rallelix.COIN.Manager
 
             UpdateSMSRemain();
         }
-        #region HostingConnection_FormClosing(object sender, FormClosingEventArgs e)
+        #region Main_FormClosing(object sender, FormClosingEventArgs e)
         /// <summary>
-        /// HostingConnection_FormClosing
+        /// Main_FormClosing
         /// </summary>
-        private void HostingConnection_FormClosing(object sender, FormClosingEventArgs e)
+        private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
         }
         #endregion
