@@ -106,7 +106,7 @@ namespace Rallelix.COIN.Manager
             this.panMain.Controls.Add(this.btnLogin);
             this.panMain.Controls.Add(this.btnCancel);
             this.panMain.DataMode = DataMode.Manual;
-            this.panMain.DataSource = (DataTable)null;
+            this.panMain.DataSource = null;
             this.panMain.DataState = DataState.None;
             this.panMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panMain.Location = new System.Drawing.Point(0, 0);

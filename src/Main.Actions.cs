@@ -443,7 +443,7 @@ namespace Rallelix.COIN.Manager {
 					return;
 				string strMiner = "";
 				string strMinerCommand = "";
-				foreach (DataRow dr in ((DataTable)((DataGridViewComboBoxColumn)colMinerTemplate).DataSource).Rows) {
+				foreach (DataRow dr in ((DataTable)colMinerTemplate.DataSource).Rows) {
 					string strMinerTemplate = $"{dr["MinerTemplate"]}";
 					if (strMinerTemplate == MinerTemplate) {
 						strMiner = $"{dr["Miner"]}";
@@ -478,7 +478,7 @@ namespace Rallelix.COIN.Manager {
 				return;
 			string Miner = "";
 			string MinerCommand = "";
-			foreach (DataRow dr in ((DataTable)((ComboBox)this.cboMinerTemplate).DataSource).Rows)
+			foreach (DataRow dr in ((DataTable)this.cboMinerTemplate.DataSource).Rows)
 			{
 				string MinerTemplate = $"{dr["MinerTemplate"]}";
 				if (MinerTemplate == strTemplate)

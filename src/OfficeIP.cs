@@ -62,11 +62,7 @@ namespace Rallelix.COIN.Manager
 
         public OfficeIP(string UserID, string _ServerName, string _ServerDomain, string _ServerVitualPath)
         {
-            this._ServerName = "";
-            this._ServerDomain = "";
-            this._ServerVitualPath = "";
             this.dtPara = DBParameter.MakeDefaultTable();
-            this.components = null;
             this.UserID = UserID;
             this._ServerName = _ServerName;
             this._ServerDomain = _ServerDomain;
@@ -78,7 +74,7 @@ namespace Rallelix.COIN.Manager
             this.dtPara.Clear();
             this.dtPara.AcceptChanges();
             DBParameter.AddUserInfo(ref this.dtPara, UserID);
-            DBParameter.Add(ref this.dtPara, "UserID", typeof(string), 30.0, (object)this.UserID);
+            DBParameter.Add(ref this.dtPara, "UserID", typeof(string), 30.0, this.UserID);
             this.InitializeComponent();
             // hdnUserID is created in InitializeComponent, so it can only be set after that call.
             this.hdnUserID.Text = UserID;
@@ -132,10 +128,10 @@ namespace Rallelix.COIN.Manager
             try
             {
                 base.GridRowAdd(this.grdOffice);
-                this.grdOffice.SetValue("UserID", (object)this.UserID);
+                this.grdOffice.SetValue("UserID", this.UserID);
                 // OfficeNo is read-only in the grid. 0 marks an office that has not been numbered
                 // yet.
-                this.grdOffice.SetValue("OfficeNo", (object)0);
+                this.grdOffice.SetValue("OfficeNo", 0);
             }
             catch (Exception ex)
             {
@@ -171,9 +167,9 @@ namespace Rallelix.COIN.Manager
         {
             // The grid passed in supplies the procedure name through SPQueryName. hdnUserID
             // supplies the UserID filter.
-            if (!this.ExecuteProcQuery("Q", this.grdOffice, (object[])new object[1]
+            if (!this.ExecuteProcQuery("Q", this.grdOffice, new object[1]
       {
-        (object) this.hdnUserID
+        this.hdnUserID
       }))
             {
                 this.StatusText.Text = "사무실 목록 조회 실패";
@@ -204,8 +200,8 @@ namespace Rallelix.COIN.Manager
                 return;
             }
             base.GridRowAdd(this.grdOfficeIP);
-            this.grdOfficeIP.SetValue("UserID", (object)this.UserID);
-            this.grdOfficeIP.SetValue("OfficeNo", (object)this.grdOffice.GetValue("OfficeNo"));
+            this.grdOfficeIP.SetValue("UserID", this.UserID);
+            this.grdOfficeIP.SetValue("OfficeNo", this.grdOffice.GetValue("OfficeNo"));
         }
 
         private void btnDelete2_Click(object sender, EventArgs e)
@@ -248,10 +244,10 @@ namespace Rallelix.COIN.Manager
                 NumericBoxDev numericBoxDev = new NumericBoxDev();
                 numericBoxDev.BindingField = "OfficeNo";
                 numericBoxDev.Value = Convert.ToDecimal(this.grdOffice.GetValue("OfficeNo"));
-                if (!this.ExecuteProcQuery("Q", this.grdOfficeIP, (object[])new object[2]
+                if (!this.ExecuteProcQuery("Q", this.grdOfficeIP, new object[2]
         {
-          (object) this.hdnUserID,
-          (object) numericBoxDev
+          this.hdnUserID,
+          numericBoxDev
         }))
                 {
                     this.StatusText.Text = "사무실 IP 조회 실패";
@@ -327,16 +323,16 @@ namespace Rallelix.COIN.Manager
             // panTop
             // 
             this.panTop.AllowBaseThema = true;
-            this.panTop.Controls.Add((System.Windows.Forms.Control)this.hdnUserID);
-            this.panTop.Controls.Add((System.Windows.Forms.Control)this.btnSave2);
-            this.panTop.Controls.Add((System.Windows.Forms.Control)this.btnDelete2);
-            this.panTop.Controls.Add((System.Windows.Forms.Control)this.btnAdd2);
-            this.panTop.Controls.Add((System.Windows.Forms.Control)this.btnQuery);
-            this.panTop.Controls.Add((System.Windows.Forms.Control)this.btnSave);
-            this.panTop.Controls.Add((System.Windows.Forms.Control)this.btnDelete);
-            this.panTop.Controls.Add((System.Windows.Forms.Control)this.btnAdd);
+            this.panTop.Controls.Add(this.hdnUserID);
+            this.panTop.Controls.Add(this.btnSave2);
+            this.panTop.Controls.Add(this.btnDelete2);
+            this.panTop.Controls.Add(this.btnAdd2);
+            this.panTop.Controls.Add(this.btnQuery);
+            this.panTop.Controls.Add(this.btnSave);
+            this.panTop.Controls.Add(this.btnDelete);
+            this.panTop.Controls.Add(this.btnAdd);
             this.panTop.DataMode = DataMode.Manual;
-            this.panTop.DataSource = (DataTable)null;
+            this.panTop.DataSource = null;
             this.panTop.DataState = DataState.None;
             this.panTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panTop.Location = new System.Drawing.Point(0, 0);
@@ -357,8 +353,8 @@ namespace Rallelix.COIN.Manager
             this.hdnUserID.BindingField = "UserID";
             this.hdnUserID.BindingPopup = "";
             this.hdnUserID.BindingPopupField = "";
-            this.hdnUserID.DataSourceBinding = (DataTable)null;
-            this.hdnUserID.EditValue = (object)"";
+            this.hdnUserID.DataSourceBinding = null;
+            this.hdnUserID.EditValue = "";
             this.hdnUserID.Location = new System.Drawing.Point(699, 6);
             this.hdnUserID.Name = "hdnUserID";
             this.hdnUserID.Size = new System.Drawing.Size(26, 23);
@@ -446,10 +442,10 @@ namespace Rallelix.COIN.Manager
             // 
             this.panMain.AllowBaseThema = true;
             this.panMain.Controls.Add(this.panOfficeIP);
-            this.panMain.Controls.Add((System.Windows.Forms.Control)this.grdOffice);
-            this.panMain.Controls.Add((System.Windows.Forms.Control)this.statusStrip1);
+            this.panMain.Controls.Add(this.grdOffice);
+            this.panMain.Controls.Add(this.statusStrip1);
             this.panMain.DataMode = DataMode.Manual;
-            this.panMain.DataSource = (DataTable)null;
+            this.panMain.DataSource = null;
             this.panMain.DataState = DataState.None;
             this.panMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panMain.Location = new System.Drawing.Point(0, 35);
@@ -464,7 +460,7 @@ namespace Rallelix.COIN.Manager
             // panOfficeIP
             // 
             this.panOfficeIP.Controls.Add(this.label1);
-            this.panOfficeIP.Controls.Add((System.Windows.Forms.Control)this.grdOfficeIP);
+            this.panOfficeIP.Controls.Add(this.grdOfficeIP);
             this.panOfficeIP.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panOfficeIP.Location = new System.Drawing.Point(420, 0);
             this.panOfficeIP.Name = "panOfficeIP";
@@ -491,10 +487,10 @@ namespace Rallelix.COIN.Manager
             this.grdOfficeIP.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grdOfficeIP.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[4]
       {
-        (System.Windows.Forms.DataGridViewColumn) this.colUserID2,
-        (System.Windows.Forms.DataGridViewColumn) this.colOfficeNo2,
-        (System.Windows.Forms.DataGridViewColumn) this.colIP2,
-        (System.Windows.Forms.DataGridViewColumn) this.colDescr22
+        this.colUserID2,
+        this.colOfficeNo2,
+        this.colIP2,
+        this.colDescr22
       });
             this.grdOfficeIP.DataMode = DataMode.Manual;
             this.grdOfficeIP.DataState = DataState.None;
@@ -507,13 +503,13 @@ namespace Rallelix.COIN.Manager
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.grdOfficeIP.DefaultCellStyle = dataGridViewCellStyle2;
             this.grdOfficeIP.Dock = System.Windows.Forms.DockStyle.Left;
-            this.grdOfficeIP.DT = (DataTable)null;
+            this.grdOfficeIP.DT = null;
             this.grdOfficeIP.Initialized = false;
             this.grdOfficeIP.Location = new System.Drawing.Point(0, 0);
             this.grdOfficeIP.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.grdOfficeIP.MultiSelect = false;
             this.grdOfficeIP.Name = "grdOfficeIP";
-            this.grdOfficeIP.PrimaryKey = (DataColumn[])null;
+            this.grdOfficeIP.PrimaryKey = null;
             this.grdOfficeIP.RowHeadersVisible = false;
             this.grdOfficeIP.RowTemplate.Height = 23;
             this.grdOfficeIP.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -524,30 +520,30 @@ namespace Rallelix.COIN.Manager
             // 
             // colUserID2
             // 
-            this.colUserID2.AddWhereQuery = (string)null;
+            this.colUserID2.AddWhereQuery = null;
             this.colUserID2.AllowBaseThema = true;
             this.colUserID2.AllowEmpty = true;
-            this.colUserID2.BindingComponent = (string)null;
+            this.colUserID2.BindingComponent = null;
             this.colUserID2.BindingField = "UserID";
             this.colUserID2.BindingPopup = "";
-            this.colUserID2.BindingPopupField = (string)null;
+            this.colUserID2.BindingPopupField = null;
             this.colUserID2.DataPropertyName = "UserID";
-            this.colUserID2.DataSourceBinding = (DataTable)null;
-            dataGridViewDevTextBoxCell1.AddWhereQuery = (string)null;
+            this.colUserID2.DataSourceBinding = null;
+            dataGridViewDevTextBoxCell1.AddWhereQuery = null;
             dataGridViewDevTextBoxCell1.AllowBaseThema = true;
             dataGridViewDevTextBoxCell1.AllowEmpty = true;
-            dataGridViewDevTextBoxCell1.BindingComponent = (string)null;
+            dataGridViewDevTextBoxCell1.BindingComponent = null;
             dataGridViewDevTextBoxCell1.BindingField = "UserID";
             dataGridViewDevTextBoxCell1.BindingPopup = "";
-            dataGridViewDevTextBoxCell1.BindingPopupField = (string)null;
-            dataGridViewDevTextBoxCell1.EditValue = (object)null;
+            dataGridViewDevTextBoxCell1.BindingPopupField = null;
+            dataGridViewDevTextBoxCell1.EditValue = null;
             dataGridViewDevTextBoxCell1.ErrorText = "";
             dataGridViewDevTextBoxCell1.MaxInputLength = 100;
             dataGridViewDevTextBoxCell1.MaxLength = 100;
             dataGridViewDevTextBoxCell1.Style = dataGridViewCellStyle3;
-            dataGridViewDevTextBoxCell1.Value = (object)null;
+            dataGridViewDevTextBoxCell1.Value = null;
             dataGridViewDevTextBoxCell1.ValueType = typeof(object);
-            this.colUserID2.DefaultCellTemplate = (System.Windows.Forms.DataGridViewCell)dataGridViewDevTextBoxCell1;
+            this.colUserID2.DefaultCellTemplate = dataGridViewDevTextBoxCell1;
             this.colUserID2.HeaderText = "UserID";
             this.colUserID2.MaxInputLength = 100;
             this.colUserID2.MaxLength = 100;
@@ -557,27 +553,27 @@ namespace Rallelix.COIN.Manager
             // 
             // colOfficeNo2
             // 
-            this.colOfficeNo2.AddWhereQuery = (string)null;
+            this.colOfficeNo2.AddWhereQuery = null;
             this.colOfficeNo2.AllowBaseThema = true;
             this.colOfficeNo2.AllowEmpty = true;
-            this.colOfficeNo2.BindingComponent = (string)null;
+            this.colOfficeNo2.BindingComponent = null;
             this.colOfficeNo2.BindingField = "OfficeNo";
-            this.colOfficeNo2.BindingPopup = (string)null;
-            this.colOfficeNo2.BindingPopupField = (string)null;
+            this.colOfficeNo2.BindingPopup = null;
+            this.colOfficeNo2.BindingPopupField = null;
             this.colOfficeNo2.DataPropertyName = "OfficeNo";
-            this.colOfficeNo2.DataSourceBinding = (DataTable)null;
+            this.colOfficeNo2.DataSourceBinding = null;
             this.colOfficeNo2.DecimalPlaces = 0;
             dataGridViewCellStyle4.Format = "N0";
             this.colOfficeNo2.DefaultCellStyle = dataGridViewCellStyle4;
-            dataGridViewDevNumericBoxCell1.AddWhereQuery = (string)null;
+            dataGridViewDevNumericBoxCell1.AddWhereQuery = null;
             dataGridViewDevNumericBoxCell1.AllowBaseThema = true;
             dataGridViewDevNumericBoxCell1.AllowEmpty = true;
-            dataGridViewDevNumericBoxCell1.BindingComponent = (string)null;
+            dataGridViewDevNumericBoxCell1.BindingComponent = null;
             dataGridViewDevNumericBoxCell1.BindingField = "OfficeNo";
-            dataGridViewDevNumericBoxCell1.BindingPopup = (string)null;
-            dataGridViewDevNumericBoxCell1.BindingPopupField = (string)null;
+            dataGridViewDevNumericBoxCell1.BindingPopup = null;
+            dataGridViewDevNumericBoxCell1.BindingPopupField = null;
             dataGridViewDevNumericBoxCell1.DecimalPlaces = 0;
-            dataGridViewDevNumericBoxCell1.EditValue = (object)null;
+            dataGridViewDevNumericBoxCell1.EditValue = null;
             dataGridViewDevNumericBoxCell1.ErrorText = "";
             dataGridViewDevNumericBoxCell1.Hexadecimal = false;
             dataGridViewDevNumericBoxCell1.Increment = new decimal(new int[] { 1, 0, 0, 0 });
@@ -587,9 +583,9 @@ namespace Rallelix.COIN.Manager
             dataGridViewDevNumericBoxCell1.Style = dataGridViewCellStyle5;
             dataGridViewDevNumericBoxCell1.ThousandsSeparator = true;
             dataGridViewDevNumericBoxCell1.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
-            dataGridViewDevNumericBoxCell1.Value = (object)null;
+            dataGridViewDevNumericBoxCell1.Value = null;
             dataGridViewDevNumericBoxCell1.ValueType = typeof(decimal);
-            this.colOfficeNo2.DefaultCellTemplate = (System.Windows.Forms.DataGridViewCell)dataGridViewDevNumericBoxCell1;
+            this.colOfficeNo2.DefaultCellTemplate = dataGridViewDevNumericBoxCell1;
             this.colOfficeNo2.HeaderText = "No";
             this.colOfficeNo2.Hexadecimal = false;
             this.colOfficeNo2.Increment = new decimal(new int[] { 1, 0, 0, 0 });
@@ -605,29 +601,29 @@ namespace Rallelix.COIN.Manager
             // 
             // colIP2
             // 
-            this.colIP2.AddWhereQuery = (string)null;
+            this.colIP2.AddWhereQuery = null;
             this.colIP2.AllowBaseThema = true;
             this.colIP2.AllowEmpty = true;
-            this.colIP2.BindingComponent = (string)null;
+            this.colIP2.BindingComponent = null;
             this.colIP2.BindingField = "IP";
             this.colIP2.BindingPopup = "";
-            this.colIP2.BindingPopupField = (string)null;
+            this.colIP2.BindingPopupField = null;
             this.colIP2.DataPropertyName = "IP";
-            this.colIP2.DataSourceBinding = (DataTable)null;
-            dataGridViewDevTextBoxCell2.AddWhereQuery = (string)null;
+            this.colIP2.DataSourceBinding = null;
+            dataGridViewDevTextBoxCell2.AddWhereQuery = null;
             dataGridViewDevTextBoxCell2.AllowBaseThema = true;
             dataGridViewDevTextBoxCell2.AllowEmpty = true;
-            dataGridViewDevTextBoxCell2.BindingComponent = (string)null;
+            dataGridViewDevTextBoxCell2.BindingComponent = null;
             dataGridViewDevTextBoxCell2.BindingField = "IP";
             dataGridViewDevTextBoxCell2.BindingPopup = "";
-            dataGridViewDevTextBoxCell2.BindingPopupField = (string)null;
-            dataGridViewDevTextBoxCell2.EditValue = (object)null;
+            dataGridViewDevTextBoxCell2.BindingPopupField = null;
+            dataGridViewDevTextBoxCell2.EditValue = null;
             dataGridViewDevTextBoxCell2.ErrorText = "";
             dataGridViewDevTextBoxCell2.MaxLength = 32767;
             dataGridViewDevTextBoxCell2.Style = dataGridViewCellStyle6;
-            dataGridViewDevTextBoxCell2.Value = (object)null;
+            dataGridViewDevTextBoxCell2.Value = null;
             dataGridViewDevTextBoxCell2.ValueType = typeof(object);
-            this.colIP2.DefaultCellTemplate = (System.Windows.Forms.DataGridViewCell)dataGridViewDevTextBoxCell2;
+            this.colIP2.DefaultCellTemplate = dataGridViewDevTextBoxCell2;
             this.colIP2.HeaderText = "IP(WAN)";
             this.colIP2.MaxLength = 32767;
             this.colIP2.Name = "colIP2";
@@ -635,29 +631,29 @@ namespace Rallelix.COIN.Manager
             // 
             // colDescr22
             // 
-            this.colDescr22.AddWhereQuery = (string)null;
+            this.colDescr22.AddWhereQuery = null;
             this.colDescr22.AllowBaseThema = true;
             this.colDescr22.AllowEmpty = true;
-            this.colDescr22.BindingComponent = (string)null;
+            this.colDescr22.BindingComponent = null;
             this.colDescr22.BindingField = "Descr";
             this.colDescr22.BindingPopup = "";
-            this.colDescr22.BindingPopupField = (string)null;
+            this.colDescr22.BindingPopupField = null;
             this.colDescr22.DataPropertyName = "Descr";
-            this.colDescr22.DataSourceBinding = (DataTable)null;
-            dataGridViewDevTextBoxCell3.AddWhereQuery = (string)null;
+            this.colDescr22.DataSourceBinding = null;
+            dataGridViewDevTextBoxCell3.AddWhereQuery = null;
             dataGridViewDevTextBoxCell3.AllowBaseThema = true;
             dataGridViewDevTextBoxCell3.AllowEmpty = true;
-            dataGridViewDevTextBoxCell3.BindingComponent = (string)null;
+            dataGridViewDevTextBoxCell3.BindingComponent = null;
             dataGridViewDevTextBoxCell3.BindingField = "Descr";
             dataGridViewDevTextBoxCell3.BindingPopup = "";
-            dataGridViewDevTextBoxCell3.BindingPopupField = (string)null;
-            dataGridViewDevTextBoxCell3.EditValue = (object)null;
+            dataGridViewDevTextBoxCell3.BindingPopupField = null;
+            dataGridViewDevTextBoxCell3.EditValue = null;
             dataGridViewDevTextBoxCell3.ErrorText = "";
             dataGridViewDevTextBoxCell3.MaxLength = 32767;
             dataGridViewDevTextBoxCell3.Style = dataGridViewCellStyle7;
-            dataGridViewDevTextBoxCell3.Value = (object)null;
+            dataGridViewDevTextBoxCell3.Value = null;
             dataGridViewDevTextBoxCell3.ValueType = typeof(object);
-            this.colDescr22.DefaultCellTemplate = (System.Windows.Forms.DataGridViewCell)dataGridViewDevTextBoxCell3;
+            this.colDescr22.DefaultCellTemplate = dataGridViewDevTextBoxCell3;
             this.colDescr22.HeaderText = "비고";
             this.colDescr22.MaxLength = 32767;
             this.colDescr22.Name = "colDescr22";
@@ -683,10 +679,10 @@ namespace Rallelix.COIN.Manager
             this.grdOffice.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grdOffice.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[4]
       {
-        (System.Windows.Forms.DataGridViewColumn) this.colUserID1,
-        (System.Windows.Forms.DataGridViewColumn) this.colOfficeNo1,
-        (System.Windows.Forms.DataGridViewColumn) this.colOfficeName1,
-        (System.Windows.Forms.DataGridViewColumn) this.colDescr11
+        this.colUserID1,
+        this.colOfficeNo1,
+        this.colOfficeName1,
+        this.colDescr11
       });
             this.grdOffice.DataMode = DataMode.Manual;
             this.grdOffice.DataState = DataState.None;
@@ -699,13 +695,13 @@ namespace Rallelix.COIN.Manager
             dataGridViewCellStyle9.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.grdOffice.DefaultCellStyle = dataGridViewCellStyle9;
             this.grdOffice.Dock = System.Windows.Forms.DockStyle.Left;
-            this.grdOffice.DT = (DataTable)null;
+            this.grdOffice.DT = null;
             this.grdOffice.Initialized = false;
             this.grdOffice.Location = new System.Drawing.Point(0, 0);
             this.grdOffice.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.grdOffice.MultiSelect = false;
             this.grdOffice.Name = "grdOffice";
-            this.grdOffice.PrimaryKey = (DataColumn[])null;
+            this.grdOffice.PrimaryKey = null;
             this.grdOffice.RowHeadersVisible = false;
             this.grdOffice.RowTemplate.Height = 23;
             this.grdOffice.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -717,29 +713,29 @@ namespace Rallelix.COIN.Manager
             // 
             // colUserID1
             // 
-            this.colUserID1.AddWhereQuery = (string)null;
+            this.colUserID1.AddWhereQuery = null;
             this.colUserID1.AllowBaseThema = true;
             this.colUserID1.AllowEmpty = true;
-            this.colUserID1.BindingComponent = (string)null;
+            this.colUserID1.BindingComponent = null;
             this.colUserID1.BindingField = "UserID";
             this.colUserID1.BindingPopup = "";
-            this.colUserID1.BindingPopupField = (string)null;
+            this.colUserID1.BindingPopupField = null;
             this.colUserID1.DataPropertyName = "UserID";
-            this.colUserID1.DataSourceBinding = (DataTable)null;
-            dataGridViewDevTextBoxCell4.AddWhereQuery = (string)null;
+            this.colUserID1.DataSourceBinding = null;
+            dataGridViewDevTextBoxCell4.AddWhereQuery = null;
             dataGridViewDevTextBoxCell4.AllowBaseThema = true;
             dataGridViewDevTextBoxCell4.AllowEmpty = true;
-            dataGridViewDevTextBoxCell4.BindingComponent = (string)null;
+            dataGridViewDevTextBoxCell4.BindingComponent = null;
             dataGridViewDevTextBoxCell4.BindingField = "UserID";
             dataGridViewDevTextBoxCell4.BindingPopup = "";
-            dataGridViewDevTextBoxCell4.BindingPopupField = (string)null;
-            dataGridViewDevTextBoxCell4.EditValue = (object)null;
+            dataGridViewDevTextBoxCell4.BindingPopupField = null;
+            dataGridViewDevTextBoxCell4.EditValue = null;
             dataGridViewDevTextBoxCell4.ErrorText = "";
             dataGridViewDevTextBoxCell4.MaxLength = 32767;
             dataGridViewDevTextBoxCell4.Style = dataGridViewCellStyle10;
-            dataGridViewDevTextBoxCell4.Value = (object)null;
+            dataGridViewDevTextBoxCell4.Value = null;
             dataGridViewDevTextBoxCell4.ValueType = typeof(object);
-            this.colUserID1.DefaultCellTemplate = (System.Windows.Forms.DataGridViewCell)dataGridViewDevTextBoxCell4;
+            this.colUserID1.DefaultCellTemplate = dataGridViewDevTextBoxCell4;
             this.colUserID1.HeaderText = "UserID";
             this.colUserID1.MaxLength = 32767;
             this.colUserID1.Name = "colUserID1";
@@ -748,27 +744,27 @@ namespace Rallelix.COIN.Manager
             // 
             // colOfficeNo1
             // 
-            this.colOfficeNo1.AddWhereQuery = (string)null;
+            this.colOfficeNo1.AddWhereQuery = null;
             this.colOfficeNo1.AllowBaseThema = true;
             this.colOfficeNo1.AllowEmpty = true;
-            this.colOfficeNo1.BindingComponent = (string)null;
+            this.colOfficeNo1.BindingComponent = null;
             this.colOfficeNo1.BindingField = "OfficeNo";
-            this.colOfficeNo1.BindingPopup = (string)null;
-            this.colOfficeNo1.BindingPopupField = (string)null;
+            this.colOfficeNo1.BindingPopup = null;
+            this.colOfficeNo1.BindingPopupField = null;
             this.colOfficeNo1.DataPropertyName = "OfficeNo";
-            this.colOfficeNo1.DataSourceBinding = (DataTable)null;
+            this.colOfficeNo1.DataSourceBinding = null;
             this.colOfficeNo1.DecimalPlaces = 0;
             dataGridViewCellStyle11.Format = "N0";
             this.colOfficeNo1.DefaultCellStyle = dataGridViewCellStyle11;
-            dataGridViewDevNumericBoxCell2.AddWhereQuery = (string)null;
+            dataGridViewDevNumericBoxCell2.AddWhereQuery = null;
             dataGridViewDevNumericBoxCell2.AllowBaseThema = true;
             dataGridViewDevNumericBoxCell2.AllowEmpty = true;
-            dataGridViewDevNumericBoxCell2.BindingComponent = (string)null;
+            dataGridViewDevNumericBoxCell2.BindingComponent = null;
             dataGridViewDevNumericBoxCell2.BindingField = "OfficeNo";
-            dataGridViewDevNumericBoxCell2.BindingPopup = (string)null;
-            dataGridViewDevNumericBoxCell2.BindingPopupField = (string)null;
+            dataGridViewDevNumericBoxCell2.BindingPopup = null;
+            dataGridViewDevNumericBoxCell2.BindingPopupField = null;
             dataGridViewDevNumericBoxCell2.DecimalPlaces = 0;
-            dataGridViewDevNumericBoxCell2.EditValue = (object)null;
+            dataGridViewDevNumericBoxCell2.EditValue = null;
             dataGridViewDevNumericBoxCell2.ErrorText = "";
             dataGridViewDevNumericBoxCell2.Hexadecimal = false;
             dataGridViewDevNumericBoxCell2.Increment = new decimal(new int[] { 1, 0, 0, 0 });
@@ -778,9 +774,9 @@ namespace Rallelix.COIN.Manager
             dataGridViewDevNumericBoxCell2.Style = dataGridViewCellStyle12;
             dataGridViewDevNumericBoxCell2.ThousandsSeparator = true;
             dataGridViewDevNumericBoxCell2.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
-            dataGridViewDevNumericBoxCell2.Value = (object)null;
+            dataGridViewDevNumericBoxCell2.Value = null;
             dataGridViewDevNumericBoxCell2.ValueType = typeof(decimal);
-            this.colOfficeNo1.DefaultCellTemplate = (System.Windows.Forms.DataGridViewCell)dataGridViewDevNumericBoxCell2;
+            this.colOfficeNo1.DefaultCellTemplate = dataGridViewDevNumericBoxCell2;
             this.colOfficeNo1.HeaderText = "No";
             this.colOfficeNo1.Hexadecimal = false;
             this.colOfficeNo1.Increment = new decimal(new int[] { 1, 0, 0, 0 });
@@ -796,30 +792,30 @@ namespace Rallelix.COIN.Manager
             // 
             // colOfficeName1
             // 
-            this.colOfficeName1.AddWhereQuery = (string)null;
+            this.colOfficeName1.AddWhereQuery = null;
             this.colOfficeName1.AllowBaseThema = true;
             this.colOfficeName1.AllowEmpty = true;
-            this.colOfficeName1.BindingComponent = (string)null;
+            this.colOfficeName1.BindingComponent = null;
             this.colOfficeName1.BindingField = "OfficeName";
             this.colOfficeName1.BindingPopup = "";
-            this.colOfficeName1.BindingPopupField = (string)null;
+            this.colOfficeName1.BindingPopupField = null;
             this.colOfficeName1.DataPropertyName = "OfficeName";
-            this.colOfficeName1.DataSourceBinding = (DataTable)null;
-            dataGridViewDevTextBoxCell5.AddWhereQuery = (string)null;
+            this.colOfficeName1.DataSourceBinding = null;
+            dataGridViewDevTextBoxCell5.AddWhereQuery = null;
             dataGridViewDevTextBoxCell5.AllowBaseThema = true;
             dataGridViewDevTextBoxCell5.AllowEmpty = true;
-            dataGridViewDevTextBoxCell5.BindingComponent = (string)null;
+            dataGridViewDevTextBoxCell5.BindingComponent = null;
             dataGridViewDevTextBoxCell5.BindingField = "OfficeName";
             dataGridViewDevTextBoxCell5.BindingPopup = "";
-            dataGridViewDevTextBoxCell5.BindingPopupField = (string)null;
-            dataGridViewDevTextBoxCell5.EditValue = (object)null;
+            dataGridViewDevTextBoxCell5.BindingPopupField = null;
+            dataGridViewDevTextBoxCell5.EditValue = null;
             dataGridViewDevTextBoxCell5.ErrorText = "";
             dataGridViewDevTextBoxCell5.MaxInputLength = 50;
             dataGridViewDevTextBoxCell5.MaxLength = 50;
             dataGridViewDevTextBoxCell5.Style = dataGridViewCellStyle13;
-            dataGridViewDevTextBoxCell5.Value = (object)null;
+            dataGridViewDevTextBoxCell5.Value = null;
             dataGridViewDevTextBoxCell5.ValueType = typeof(object);
-            this.colOfficeName1.DefaultCellTemplate = (System.Windows.Forms.DataGridViewCell)dataGridViewDevTextBoxCell5;
+            this.colOfficeName1.DefaultCellTemplate = dataGridViewDevTextBoxCell5;
             this.colOfficeName1.HeaderText = "사무실명";
             this.colOfficeName1.MaxInputLength = 50;
             this.colOfficeName1.MaxLength = 50;
@@ -828,30 +824,30 @@ namespace Rallelix.COIN.Manager
             // 
             // colDescr11
             // 
-            this.colDescr11.AddWhereQuery = (string)null;
+            this.colDescr11.AddWhereQuery = null;
             this.colDescr11.AllowBaseThema = true;
             this.colDescr11.AllowEmpty = true;
-            this.colDescr11.BindingComponent = (string)null;
+            this.colDescr11.BindingComponent = null;
             this.colDescr11.BindingField = "Descr";
             this.colDescr11.BindingPopup = "";
-            this.colDescr11.BindingPopupField = (string)null;
+            this.colDescr11.BindingPopupField = null;
             this.colDescr11.DataPropertyName = "Descr";
-            this.colDescr11.DataSourceBinding = (DataTable)null;
-            dataGridViewDevTextBoxCell6.AddWhereQuery = (string)null;
+            this.colDescr11.DataSourceBinding = null;
+            dataGridViewDevTextBoxCell6.AddWhereQuery = null;
             dataGridViewDevTextBoxCell6.AllowBaseThema = true;
             dataGridViewDevTextBoxCell6.AllowEmpty = true;
-            dataGridViewDevTextBoxCell6.BindingComponent = (string)null;
+            dataGridViewDevTextBoxCell6.BindingComponent = null;
             dataGridViewDevTextBoxCell6.BindingField = "Descr";
             dataGridViewDevTextBoxCell6.BindingPopup = "";
-            dataGridViewDevTextBoxCell6.BindingPopupField = (string)null;
-            dataGridViewDevTextBoxCell6.EditValue = (object)null;
+            dataGridViewDevTextBoxCell6.BindingPopupField = null;
+            dataGridViewDevTextBoxCell6.EditValue = null;
             dataGridViewDevTextBoxCell6.ErrorText = "";
             dataGridViewDevTextBoxCell6.MaxInputLength = 100;
             dataGridViewDevTextBoxCell6.MaxLength = 100;
             dataGridViewDevTextBoxCell6.Style = dataGridViewCellStyle14;
-            dataGridViewDevTextBoxCell6.Value = (object)null;
+            dataGridViewDevTextBoxCell6.Value = null;
             dataGridViewDevTextBoxCell6.ValueType = typeof(object);
-            this.colDescr11.DefaultCellTemplate = (System.Windows.Forms.DataGridViewCell)dataGridViewDevTextBoxCell6;
+            this.colDescr11.DefaultCellTemplate = dataGridViewDevTextBoxCell6;
             this.colDescr11.HeaderText = "비고";
             this.colDescr11.MaxInputLength = 100;
             this.colDescr11.MaxLength = 100;
@@ -862,7 +858,7 @@ namespace Rallelix.COIN.Manager
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[1]
       {
-        (System.Windows.Forms.ToolStripItem) this.StatusText
+        this.StatusText
       });
             this.statusStrip1.Location = new System.Drawing.Point(0, 402);
             this.statusStrip1.Name = "statusStrip1";
@@ -891,8 +887,8 @@ namespace Rallelix.COIN.Manager
             this.AutoScaleDimensions = new System.Drawing.SizeF(7f, 15f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(958, 459);
-            this.Controls.Add((System.Windows.Forms.Control)this.panMain);
-            this.Controls.Add((System.Windows.Forms.Control)this.panTop);
+            this.Controls.Add(this.panMain);
+            this.Controls.Add(this.panTop);
             this.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.Name = "OfficeIP";
             this.Text = "사무실/IP 관리";

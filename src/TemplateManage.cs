@@ -47,7 +47,7 @@ namespace Rallelix.COIN.Manager
             this.ServiceBase = new WebServiceBase(_ServerName, _ServerDomain, _ServerVitualPath);
             this.ServiceBusiness = new WebServiceBusiness(_ServerName, _ServerDomain, _ServerVitualPath);
             DBParameter.AddUserInfo(ref this.dtPara, UserID);
-            DBParameter.Add(ref this.dtPara, "UserID", typeof(string), 30.0, (object)this.UserID);
+            DBParameter.Add(ref this.dtPara, "UserID", typeof(string), 30.0, this.UserID);
             this.InitializeComponent();
             this.hdnUserID.Text = UserID;
             // 마이너 목록은 Main 이 읽어 둔 Miner 코드(첫 행은 빈 줄)를 그대로 쓴다.
@@ -77,7 +77,7 @@ namespace Rallelix.COIN.Manager
             try
             {
                 base.GridRowAdd(this.grdTemplate);
-                this.grdTemplate.SetValue("UserID", (object)this.UserID);
+                this.grdTemplate.SetValue("UserID", this.UserID);
             }
             catch (Exception ex)
             {
