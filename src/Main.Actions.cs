@@ -24,10 +24,9 @@ namespace Rallelix.COIN.Manager {
             list.Add("http://crypt0.zone/calculator/s/1b27n0sb");
             list.Add("http://crypt0.zone/calculator/s/cnqhwaq7");
 
-            string strUrl;
             foreach (string CalUrl in list)
             {
-                strUrl = ProcessHttp2(CalUrl, null);
+                ProcessHttp2(CalUrl, null);
             }
         }
 
@@ -53,23 +52,23 @@ namespace Rallelix.COIN.Manager {
 				return;
 			if (colidx == -1)
 				return;
-			var grdname = grd.Columns[e.ColumnIndex].Name;
+			var colname = grd.Columns[e.ColumnIndex].Name;
 			// Column names are matched by Contains and the first matching branch wins, so a new
 			// button column name must not include an earlier one.
 			if (grd.Columns[e.ColumnIndex] is DataGridViewButtonColumn && e.RowIndex >= 0) {
-				if (grdname.Contains("colConnect")) {
+				if (colname.Contains("colConnect")) {
 					PCConnect(rowidx);
 				}
-				else if (grdname.Contains("colPowerOn")) {
+				else if (colname.Contains("colPowerOn")) {
 					PCOnClick(rowidx);
 				}
-				else if (grdname.Contains("colPowerOff")) {
+				else if (colname.Contains("colPowerOff")) {
 					PCOffClick(rowidx);
 				}
-				else if (grdname.Contains("colRestart")) {
+				else if (colname.Contains("colRestart")) {
 					PCRestartClick(rowidx, true);
 				}
-				else if (grdname.Contains("colGPUApply")) {
+				else if (colname.Contains("colGPUApply")) {
 					GPUApply(rowidx);
 				}
 			}
@@ -117,10 +116,10 @@ namespace Rallelix.COIN.Manager {
 
 				if (RemoteDesktopWindowList.ContainsKey(HostName))
 				{
-					RemoteDesktopWindow x = RemoteDesktopWindowList[HostName];
-					if (x.IsDisposed || x.rdp.Connected != 1)
+					RemoteDesktopWindow window = RemoteDesktopWindowList[HostName];
+					if (window.IsDisposed || window.rdp.Connected != 1)
 					{
-						x.Dispose();
+						window.Dispose();
 						RemoteDesktopWindowList.Remove(HostName);
 					}
 				}
@@ -197,15 +196,15 @@ namespace Rallelix.COIN.Manager {
 			int row = Convert.ToInt32(Math.Ceiling(PCcount / (1.0 * col)));
 			int width = Screen.PrimaryScreen.WorkingArea.Width / col;
 			int height = Screen.PrimaryScreen.WorkingArea.Height / row;
-			int iTemp = 0, iLeft = 0, iTop = 0, iWidth = 0, iHeight = 0;
-			// Only hosts with an open window are placed, and iTemp counts just those, so a row
+			int iPlaced = 0, iLeft = 0, iTop = 0, iWidth = 0, iHeight = 0;
+			// Only hosts with an open window are placed, and iPlaced counts just those, so a row
 			// without a window leaves no gap in the tiling.
 			for (int i = 0; i < grdDashBoard.RowCount; i++)
 			{
 				string HostName = $"{grdDashBoard.GetValue(i, "HostName")}";
 				if (RemoteDesktopWindowList.ContainsKey(HostName))
 				{
-					iTemp++;
+					iPlaced++;
 					RemoteDesktopWindow Remote = RemoteDesktopWindowList[HostName];
 					Remote.Left = iLeft;
 					Remote.Top = iTop;
@@ -214,7 +213,7 @@ namespace Rallelix.COIN.Manager {
 					iLeft += width;
 					// Every fifth placed window wraps back to the left edge and moves down one
 					// window height.
-					if (iTemp % col == 0)
+					if (iPlaced % col == 0)
 					{
 						iLeft = 0;
 						iTop += height;
@@ -386,8 +385,8 @@ namespace Rallelix.COIN.Manager {
 				if (RemoteDesktopWindowList.ContainsKey(HostName))
 				{
 					// Closes and forgets only the windows of hosts that are still in the grid.
-					RemoteDesktopWindow x = RemoteDesktopWindowList[HostName];
-					x.Close();
+					RemoteDesktopWindow window = RemoteDesktopWindowList[HostName];
+					window.Close();
 					RemoteDesktopWindowList.Remove(HostName);
 				}
 			}
@@ -641,10 +640,10 @@ namespace Rallelix.COIN.Manager {
 				return;
 			if (colidx == -1)
 				return;
-			var grdname = grd.Columns[e.ColumnIndex].Name;
+			var colname = grd.Columns[e.ColumnIndex].Name;
 			if (grd.Columns[e.ColumnIndex] is DataGridViewDevButtonColumn && e.RowIndex >= 0)
 			{
-				if (grdname.Contains("colConnect"))
+				if (colname.Contains("colConnect"))
 				{
 					// GPU rows do not line up with dashboard rows, so the window is found by
 					// Worker instead.

@@ -266,7 +266,7 @@ namespace Rallelix.COIN.Manager
         /// </summary>
         public string GetWanIP()
         {
-            HttpWebRequest wRequest = (HttpWebRequest)WebRequest.Create(String.Format("http://vpn.example/ip.php"));
+            HttpWebRequest wRequest = (HttpWebRequest)WebRequest.Create("http://vpn.example/ip.php");
             wRequest.Proxy = null;
 
             using (WebResponse wResponse = wRequest.GetResponse())
@@ -412,7 +412,7 @@ namespace Rallelix.COIN.Manager
                     else
                     {
                         AddLog("알림이 설정되지 않았습니다.");
-                        NotificationMethod = String.Format("{0}", "NONE");
+                        NotificationMethod = "NONE";
                         NotificationMethodLabel.Text = String.Format("알림 : {0}", NotificationMethod);
                     }
                 }

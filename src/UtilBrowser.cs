@@ -128,7 +128,7 @@ namespace Rallelix.COIN.Manager {
                 if (!File.Exists(strFilePath)) throw new Exception(strFilePath + "라이브러리 파일이 없습니다.");
                 fs = new FileStream(strFilePath, FileMode.Open);
                 RArr = new byte[fs.Length];
-                fs.Read(RArr, 0, int.Parse(fs.Length.ToString()));
+                fs.Read(RArr, 0, RArr.Length);
                 fs.Close();
                 if (_Live) File.Delete(strFilePath);
                 Assembly asm;
@@ -169,7 +169,7 @@ namespace Rallelix.COIN.Manager {
             else {
                 if (RArr.Length > 0) {
                     using (FileStream fs = new FileStream(_BasePath + RealFilePath, FileMode.Create)) {
-                        fs.Write(RArr, 0, int.Parse(RArr.Length.ToString()));
+                        fs.Write(RArr, 0, RArr.Length);
                         fs.Close();
                     }
                     DateTime LastCheck = (DateTime)RObj[3];
@@ -198,9 +198,7 @@ namespace Rallelix.COIN.Manager {
                 DR["Version"] = File.GetLastWriteTime(FilePath);
             }
             //결과
-            bool Flag = GWBase.UpdateCheck(GWBase._VitualPath, DT);
-            if (Flag) return true;
-            else return false;
+            return GWBase.UpdateCheck(GWBase._VitualPath, DT);
         }
         #endregion
     }
